@@ -2,6 +2,167 @@ namespace AS6X_V2._0
 {
     public partial class Form1 : System.Windows.Forms.Form
     {
+        /// <summary>
+        /// Fills the AS6X page's lists for one model: its 8 air rates (bits 2-0), its 4 power
+        /// levels from the highest down (bits 1-0) and its channel count. The defaults shown before
+        /// a read are ID 4660, no parity, 9600 baud, air rate index 2, channel 10, P2P off, FEC
+        /// on, response time index 0 and the highest power, which encode to C0 12 34 1A 0A 44.
+        /// </summary>
+        private void AS6X_Load(string[] str_3, string[] str_5, int Channels)  //加载参数
+        {
+            //BaudRate Tips
+            string[] str_1 = new string[8] { "1200", "2400", "4800", "9600", "19200", "38400", "57600", "115200" };
+            //Parity Tips
+            string[] str_2 = { "None", "Odd", "Even" };
+            //ResponseTimeSet Tips
+            string[] str_4 = new string[8] { "0ms", "32ms", "64ms", "128ms", "256ms", "512ms", "1024ms", "2048ms" };
+            AS6X_ParitySet.Items.Clear();
+            AS6X_ParitySet.Items.AddRange(str_2);
+            AS6X_BaudRateSet.Items.Clear();
+            AS6X_BaudRateSet.Items.AddRange(str_1);
+            AS6X_RateSet.Items.Clear();
+            AS6X_RateSet.Items.AddRange(str_3);
+            AS6X_ChannelSet.Maximum = Channels - 1;
+            AS6X_ResponseTimeSet.Items.Clear();
+            AS6X_ResponseTimeSet.Items.AddRange(str_4);
+            AS6X_PowerSet.Items.Clear();
+            AS6X_PowerSet.Items.AddRange(str_5);
+            AS6X_IDSet.Value = 4660;
+            AS6X_ParitySet.SelectedIndex = 0;
+            AS6X_BaudRateSet.SelectedIndex = 3;
+            AS6X_RateSet.SelectedIndex = 2;
+            AS6X_ChannelSet.Value = 10;
+            AS6X_P2P_Off.Checked = true;
+            AS6X_FEC_On.Checked = true;
+            AS6X_ResponseTimeSet.SelectedIndex = 0;
+            AS6X_PowerSet.SelectedIndex = 0;
+        }
+
+        /// <summary>
+        /// AS50-T20, and AS60-T20, AS65-T20 and AS66-T20 with the same lists: 256 channels, 100 mW, 1K to 40Kbps.
+        /// </summary>
+        private void AS50T20_Load()  //加载参数
+        {
+            //RateSet Tips, PowerSet Tips, channel count
+            AS6X_Load(new string[8] { "1K", "2K", "5K", "8K", "10K", "15K", "20K", "40K" },
+                new string[4] { "20dBm", "17dBm", "14dBm", "11dBm" }, 256);
+        }
+
+        /// <summary>
+        /// AS50-T27, and AS60-T27 and HT50-T27 with the same lists: 256 channels, 500 mW, 1K to 40Kbps.
+        /// </summary>
+        private void AS50T27_Load()  //加载参数
+        {
+            //RateSet Tips, PowerSet Tips, channel count
+            AS6X_Load(new string[8] { "1K", "2K", "5K", "8K", "10K", "15K", "20K", "40K" },
+                new string[4] { "27dBm", "24dBm", "21dBm", "18dBm" }, 256);
+        }
+
+        /// <summary>
+        /// AS61-T17: 256 channels, 50 mW, 1.2K to 70Kbps.
+        /// </summary>
+        private void AS61T17_Load()  //加载参数
+        {
+            //RateSet Tips, PowerSet Tips, channel count
+            AS6X_Load(new string[8] { "1.2K", "2.4K", "4.8K", "9.6K", "19.2K", "38.4K", "50K", "70K" },
+                new string[4] { "17dBm", "14dBm", "11dBm", "8dBm" }, 256);
+        }
+
+        /// <summary>
+        /// AS61-T27: 256 channels, 500 mW, 1.2K to 70Kbps.
+        /// </summary>
+        private void AS61T27_Load()  //加载参数
+        {
+            //RateSet Tips, PowerSet Tips, channel count
+            AS6X_Load(new string[8] { "1.2K", "2.4K", "4.8K", "9.6K", "19.2K", "38.4K", "50K", "70K" },
+                new string[4] { "27dBm", "24dBm", "21dBm", "18dBm" }, 256);
+        }
+
+        /// <summary>
+        /// AS61-T30: 256 channels, 1 W, 1.2K to 70Kbps.
+        /// </summary>
+        private void AS61T30_Load()  //加载参数
+        {
+            //RateSet Tips, PowerSet Tips, channel count
+            AS6X_Load(new string[8] { "1.2K", "2.4K", "4.8K", "9.6K", "19.2K", "38.4K", "50K", "70K" },
+                new string[4] { "30dBm", "27dBm", "24dBm", "21dBm" }, 256);
+        }
+
+        /// <summary>
+        /// AS62-T20 and AS62-S1: 32 channels, 100 mW, 0.3K to 19.2Kbps.
+        /// </summary>
+        private void AS62T20_Load()  //加载参数
+        {
+            //RateSet Tips, PowerSet Tips, channel count
+            AS6X_Load(new string[8] { "0.3K", "0.6K", "1.2K", "2.4K", "4.8K", "9.6K", "14.4K", "19.2K" },
+                new string[4] { "20dBm", "17dBm", "14dBm", "11dBm" }, 32);
+        }
+
+        /// <summary>
+        /// AS62-T27: 32 channels, 500 mW, 0.3K to 19.2Kbps.
+        /// </summary>
+        private void AS62T27_Load()  //加载参数
+        {
+            //RateSet Tips, PowerSet Tips, channel count
+            AS6X_Load(new string[8] { "0.3K", "0.6K", "1.2K", "2.4K", "4.8K", "9.6K", "14.4K", "19.2K" },
+                new string[4] { "27dBm", "24dBm", "21dBm", "18dBm" }, 32);
+        }
+
+        /// <summary>
+        /// AS62-T30, AS62-S2, and AS62-T30-915M with the same lists: 32 channels, 1 W, 0.3K to 19.2Kbps.
+        /// </summary>
+        private void AS62T30_Load()  //加载参数
+        {
+            //RateSet Tips, PowerSet Tips, channel count
+            AS6X_Load(new string[8] { "0.3K", "0.6K", "1.2K", "2.4K", "4.8K", "9.6K", "14.4K", "19.2K" },
+                new string[4] { "30dBm", "27dBm", "24dBm", "21dBm" }, 32);
+        }
+
+        /// <summary>
+        /// AS62-D33(433M): 32 channels, 2 W, 0.3K to 19.2Kbps.
+        /// </summary>
+        private void AS62D33_433M_Load()  //加载参数
+        {
+            //RateSet Tips, PowerSet Tips, channel count
+            AS6X_Load(new string[8] { "0.3K", "0.6K", "1.2K", "2.4K", "4.8K", "9.6K", "14.4K", "19.2K" },
+                new string[4] { "33dBm", "30dBm", "27dBm", "24dBm" }, 32);
+        }
+
+        /// <summary>
+        /// AS69-T20: 16 channels, 100 mW. Its air rate adapts itself within 250K to 2Mbps, so every entry names that range.
+        /// </summary>
+        private void AS69T20_Load()  //加载参数
+        {
+            //RateSet Tips, PowerSet Tips, channel count
+            AS6X_Load(new string[8] { "250K-2M", "250K-2M", "250K-2M", "250K-2M", "250K-2M", "250K-2M", "250K-2M", "250K-2M" },
+                new string[4] { "20dBm", "17dBm", "14dBm", "11dBm" }, 16);
+        }
+
+        private void AS60T20_Load()  //加载参数
+        {
+            AS50T20_Load();
+        }
+
+        private void AS65T20_Load()  //加载参数
+        {
+            AS50T20_Load();
+        }
+
+        private void AS66T20_Load()  //加载参数
+        {
+            AS50T20_Load();
+        }
+
+        private void AS60T27_Load()  //加载参数
+        {
+            AS50T27_Load();
+        }
+
+        private void AS62T30_915M_Load()  //加载参数
+        {
+            AS62T30_Load();
+        }
+
         private void AS6X_Read_Click(object sender, System.EventArgs e)
         {
             M_Info1.Text = "";

@@ -1,4 +1,3 @@
-using PCAN_USB;
 using System;
 using System.Drawing;
 using System.Drawing.Drawing2D;

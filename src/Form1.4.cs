@@ -863,6 +863,51 @@ namespace AS6X_V2._0
             }
         }
 
+        private void AS12_Search_BaudRate_Parity()  //搜索串口
+        {
+            ReceivedDataLen2 = 18;
+            // The probe is the version request. A module at the tried settings answers with its
+            // 18-byte model text, which starts with "AS".
+            byte[] Return_Ver = new byte[3] { 0xC3, 0xC3, 0xC3 };//读取型号和版本号
+            for (int num1 = 0; num1 < BaudRate.Items.Count; num1++)//遍历波特率
+            {
+                for (int num2 = 0; num2 < Parity.Items.Count; num2++)//遍历校验位
+                {
+                    Close_serialPort();
+                    BaudRate.SelectedIndex = num1;
+                    Parity.SelectedIndex = num2;
+                    Open_serialPort();
+                    S_Info.ForeColor = Color.FromArgb(0, 255, 0);
+                    if (CN.Checked) S_Info.Text = "正在搜索串口:" + serialPort1.PortName + "," + serialPort1.BaudRate.ToString() + ",8," + serialPort1.Parity.ToString() + ",1";
+                    else S_Info.Text = "Searching serialPort:" + serialPort1.PortName + "," + serialPort1.BaudRate.ToString() + ",8," + serialPort1.Parity.ToString() + ",1";
+                    S_Info.Update();
+                    ReceivedData_flag = false;
+                    DataWrite(Return_Ver);
+                    for (int NUM = 0; NUM < 200; NUM++)//wait until receiving the package,200*5ms=1s timeout
+                    {
+                        if (ReceivedData_flag == false) System.Threading.Thread.Sleep(5);
+                        else break;
+                    }
+                    //Read data from ReceivedData1，and process
+                    byte[] Param = new byte[18];
+                    if (ReceivedData_flag == true)
+                    {
+                        if (ReceivedDataLen1 == 18)
+                        {
+                            Param = ReceivedData1;
+                            ReceivedData_flag = false;
+                            if (Param[0] == 0x41 && Param[1] == 0x53)//As开头
+                            {
+                                AS12_search_flag = true;
+                                // The port stays open at the settings that answered.
+                                return;//成功接收到数据，结束搜索
+                            }
+                        }
+                    }
+                }
+            }
+        }
+
         #endregion
 
     }

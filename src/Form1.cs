@@ -21,6 +21,13 @@ namespace AS6X_V2._0
         /// </summary>
         private int ReceivedDataLen2 = 0;           //收到的数据长度
         /// <summary>
+        /// The last reply read from the port, and its byte count. ReceivedDataLen11 is the buffer
+        /// count seen at the previous poll while a reply is still arriving.
+        /// </summary>
+        private byte[] ReceivedData1 = new byte[0]; //收到的数据
+        private int ReceivedDataLen1 = 0;
+        private int ReceivedDataLen11 = 0;
+        /// <summary>
         /// Tracks whether this form opened the serial port. Keep it in step with the real port
         /// state, since the read and write paths rely on it instead of asking the port.
         /// </summary>
