@@ -39,7 +39,8 @@ namespace AS6X_V2._0
         }
 
         /// <summary>
-        /// AS50-T20, and AS60-T20, AS65-T20 and AS66-T20 with the same lists: 256 channels, 100 mW, 1K to 40Kbps.
+        /// AS50-T20, and AS60-T20, AS65-T20 and AS66-T20 with the same lists: 256 channels, 100 mW,
+        /// 1K to 40Kbps.
         /// </summary>
         private void AS50T20_Load()  //加载参数
         {
@@ -49,7 +50,8 @@ namespace AS6X_V2._0
         }
 
         /// <summary>
-        /// AS50-T27, and AS60-T27 and HT50-T27 with the same lists: 256 channels, 500 mW, 1K to 40Kbps.
+        /// AS50-T27, and AS60-T27 and HT50-T27 with the same lists: 256 channels, 500 mW, 1K to
+        /// 40Kbps.
         /// </summary>
         private void AS50T27_Load()  //加载参数
         {
@@ -109,7 +111,8 @@ namespace AS6X_V2._0
         }
 
         /// <summary>
-        /// AS62-T30, AS62-S2, and AS62-T30-915M with the same lists: 32 channels, 1 W, 0.3K to 19.2Kbps.
+        /// AS62-T30, AS62-S2, and AS62-T30-915M with the same lists: 32 channels, 1 W, 0.3K to
+        /// 19.2Kbps.
         /// </summary>
         private void AS62T30_Load()  //加载参数
         {
@@ -129,7 +132,8 @@ namespace AS6X_V2._0
         }
 
         /// <summary>
-        /// AS69-T20: 16 channels, 100 mW. Its air rate adapts itself within 250K to 2Mbps, so every entry names that range.
+        /// AS69-T20: 16 channels, 100 mW. Its air rate adapts itself within 250K to 2Mbps, so every
+        /// entry names that range.
         /// </summary>
         private void AS69T20_Load()  //加载参数
         {

@@ -5,29 +5,20 @@ namespace AS6X_V2._0.Tests
 {
     public class AS100Tests
     {
-        private static App Start()
-        {
-            var app = new App("AS100DS-V1.0");
-            app.Click("button_AS100");
-            return app;
-        }
-
-        private static decimal Value(App app, string name) => app.Get<NumericUpDown>(name).Value;
-
         [Fact]
         public void Read_shows_the_module_settings_and_enables_writing()
         {
-            using (var app = Start())
+            using (var app = App.OnPage("AS100DS-V1.0", "button_AS100"))
             {
                 app.Click("AS100_Read");
 
                 Assert.Equal("成功读取AS100配置参数!", app.Text("S_Info"));
                 Assert.Equal(new[] { "9600", "None", "4800", "20dBm" },
                     new[] { app.Text("AS100_BaudRateSet"), app.Text("AS100_ParitySet"), app.Text("AS100_RateSet"), app.Text("AS100_PowerSet") });
-                Assert.Equal(10, Value(app, "AS100_ChannelSet"));
-                Assert.Equal(0x1234, Value(app, "AS100_IDSet"));
+                Assert.Equal(10, app.Value("AS100_ChannelSet"));
+                Assert.Equal(0x1234, app.Value("AS100_IDSet"));
                 Assert.Equal("模块型号：AS100DS-V1.0", app.Text("M_Info1"));
-                Assert.StartsWith("固件版本：", app.Text("M_Info2"));
+                Assert.Equal("固件版本：AS100DS_O14.7456M_V1.5", app.Text("M_Info2"));
                 Assert.True(app["AS100_Write"].Enabled && app["AS100_Reset"].Enabled && app["AS100_RFParameters"].Enabled);
             }
         }
@@ -35,7 +26,7 @@ namespace AS6X_V2._0.Tests
         [Fact]
         public void Read_at_other_serial_settings_than_the_module_reports_the_ACK_error()
         {
-            using (var app = Start())
+            using (var app = App.OnPage("AS100DS-V1.0", "button_AS100"))
             {
                 app.Select("BaudRate", "19200");
                 app.Click("AS100_Read");
@@ -48,7 +39,7 @@ namespace AS6X_V2._0.Tests
         [Fact]
         public void Written_channel_ID_and_RF_rate_are_read_back()
         {
-            using (var app = Start())
+            using (var app = App.OnPage("AS100DS-V1.0", "button_AS100"))
             {
                 app.Click("AS100_Read");
                 app.Get<NumericUpDown>("AS100_ChannelSet").Value = 20;
@@ -58,8 +49,8 @@ namespace AS6X_V2._0.Tests
                 Assert.Equal("成功写入AS100配置参数!", app.Text("S_Info"));
 
                 app.Click("AS100_Read");
-                Assert.Equal(20, Value(app, "AS100_ChannelSet"));
-                Assert.Equal(0x4321, Value(app, "AS100_IDSet"));
+                Assert.Equal(20, app.Value("AS100_ChannelSet"));
+                Assert.Equal(0x4321, app.Value("AS100_IDSet"));
                 Assert.Equal("38400", app.Text("AS100_RateSet"));
             }
         }
@@ -67,7 +58,7 @@ namespace AS6X_V2._0.Tests
         [Fact]
         public void An_emptied_ID_is_written_as_0()
         {
-            using (var app = Start())
+            using (var app = App.OnPage("AS100DS-V1.0", "button_AS100"))
             {
                 app.Click("AS100_Read");
                 // The user clears the box's edit field.
@@ -78,14 +69,14 @@ namespace AS6X_V2._0.Tests
                 Assert.Equal("0", app.Text("AS100_IDSet"));
 
                 app.Click("AS100_Read");
-                Assert.Equal(0, Value(app, "AS100_IDSet"));
+                Assert.Equal(0, app.Value("AS100_IDSet"));
             }
         }
 
         [Fact]
         public void Reset_writes_the_page_defaults_to_the_module()
         {
-            using (var app = Start())
+            using (var app = App.OnPage("AS100DS-V1.0", "button_AS100"))
             {
                 app.Click("AS100_Read");
                 app.Click("AS100_Reset");
@@ -94,15 +85,15 @@ namespace AS6X_V2._0.Tests
                 app.Get<NumericUpDown>("AS100_IDSet").Value = 1;
                 app.Click("AS100_Read");
                 Assert.Equal("9600", app.Text("AS100_RateSet"));
-                Assert.Equal(1, Value(app, "AS100_ChannelSet"));
-                Assert.Equal(0xFFFF, Value(app, "AS100_IDSet"));
+                Assert.Equal(1, app.Value("AS100_ChannelSet"));
+                Assert.Equal(0xFFFF, app.Value("AS100_IDSet"));
             }
         }
 
         [Fact]
         public void Search_finds_the_module_at_its_new_settings_and_stays_there()
         {
-            using (var app = Start())
+            using (var app = App.OnPage("AS100DS-V1.0", "button_AS100"))
             {
                 app.Click("AS100_Read");
                 app.Select("AS100_BaudRateSet", "2400");

@@ -5,15 +5,6 @@ namespace AS6X_V2._0.Tests
 {
     public class AS12Tests
     {
-        private static App Start(string module)
-        {
-            var app = new App(module);
-            app.Click("button_AS12");
-            return app;
-        }
-
-        private static decimal Value(App app, string name) => app.Get<NumericUpDown>(name).Value;
-
         [Theory]
         // The factory block C0 12 34 1A 0A 44 holds air rate 2 and power 4, which each model names in its own lists.
         [InlineData("AS12T10-26M-V2.0", "AS12-TTL-V2.0", "4K", "-5dBm", "AS12_T10CN")]
@@ -21,7 +12,7 @@ namespace AS6X_V2._0.Tests
         [InlineData("AS17T27_30M-V3.2", "AS17-T27-V3.2", "20K", "7dBm", "AS17_T27CN")]
         public void Read_loads_the_model_lists_and_shows_the_module_settings(string module, string model, string rate, string power, string introduction)
         {
-            using (var app = Start(module))
+            using (var app = App.OnPage(module, "button_AS12"))
             {
                 app.Click("AS12_Read");
 
@@ -30,8 +21,8 @@ namespace AS6X_V2._0.Tests
                 Assert.Equal("固件版本：" + module, app.Text("M_Info2"));
                 Assert.Equal("C0 12 34 1A 0A 44 ", app.Text("Param"));
                 Assert.Equal(app.Get<string>(introduction), app.Text("AS12_Introduction"));
-                Assert.Equal(0x1234, Value(app, "AS12_IDSet"));
-                Assert.Equal(10, Value(app, "AS12_ChannelSet"));
+                Assert.Equal(0x1234, app.Value("AS12_IDSet"));
+                Assert.Equal(10, app.Value("AS12_ChannelSet"));
                 Assert.Equal(new[] { "None", "9600", rate, "0ms", power },
                     new[] { app.Text("AS12_ParitySet"), app.Text("AS12_BaudRateSet"), app.Text("AS12_RateSet"), app.Text("AS12_ResponseTimeSet"), app.Text("AS12_PowerSet") });
                 Assert.True(app.Get<RadioButton>("AS12_RFSwitchOpen").Checked);
@@ -43,7 +34,7 @@ namespace AS6X_V2._0.Tests
         [Fact]
         public void Read_of_a_model_the_page_does_not_know_reports_the_read_error()
         {
-            using (var app = Start("AS12T99-26M-V2.0"))
+            using (var app = App.OnPage("AS12T99-26M-V2.0", "button_AS12"))
             {
                 app.Click("AS12_Read");
 
@@ -55,7 +46,7 @@ namespace AS6X_V2._0.Tests
         [Fact]
         public void Written_settings_are_read_back_and_the_port_follows_the_new_baud_rate()
         {
-            using (var app = Start("AS12T10-26M-V2.0"))
+            using (var app = App.OnPage("AS12T10-26M-V2.0", "button_AS12"))
             {
                 app.Click("AS12_Read");
                 app.Get<NumericUpDown>("AS12_IDSet").Value = 0x4321;
@@ -71,8 +62,8 @@ namespace AS6X_V2._0.Tests
 
                 app.Click("AS12_Read");
                 Assert.Equal("成功读取模块配置参数!", app.Text("S_Info"));
-                Assert.Equal(0x4321, Value(app, "AS12_IDSet"));
-                Assert.Equal(0x20, Value(app, "AS12_ChannelSet"));
+                Assert.Equal(0x4321, app.Value("AS12_IDSet"));
+                Assert.Equal(0x20, app.Value("AS12_ChannelSet"));
                 Assert.Equal(new[] { "19200", "Even", "0dBm" },
                     new[] { app.Text("AS12_BaudRateSet"), app.Text("AS12_ParitySet"), app.Text("AS12_PowerSet") });
                 Assert.True(app.Get<RadioButton>("AS12_RFSwitchClose").Checked);
@@ -83,7 +74,7 @@ namespace AS6X_V2._0.Tests
         [Fact]
         public void Reset_writes_the_model_defaults_to_the_module()
         {
-            using (var app = Start("AS17T27_30M-V3.2"))
+            using (var app = App.OnPage("AS17T27_30M-V3.2", "button_AS12"))
             {
                 app.Click("AS12_Read");
                 app.Click("AS12_Reset");
@@ -91,7 +82,7 @@ namespace AS6X_V2._0.Tests
 
                 app.Click("AS12_Read");
                 Assert.Equal("C0 12 34 18 50 18 ", app.Text("Param"));
-                Assert.Equal(80, Value(app, "AS12_ChannelSet"));
+                Assert.Equal(80, app.Value("AS12_ChannelSet"));
                 Assert.Equal("27dBm", app.Text("AS12_PowerSet"));
             }
         }
@@ -99,7 +90,7 @@ namespace AS6X_V2._0.Tests
         [Fact]
         public void Search_finds_the_module_at_other_serial_settings()
         {
-            using (var app = Start("AS12T10-26M-V2.0"))
+            using (var app = App.OnPage("AS12T10-26M-V2.0", "button_AS12"))
             {
                 app.Click("AS12_Read");
                 app.Select("AS12_BaudRateSet", "2400");

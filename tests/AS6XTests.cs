@@ -6,15 +6,6 @@ namespace AS6X_V2._0.Tests
 {
     public class AS6XTests
     {
-        private static App Start(string module)
-        {
-            var app = new App(module);
-            app.Click("button_AS6X");
-            return app;
-        }
-
-        private static decimal Value(App app, string name) => app.Get<NumericUpDown>(name).Value;
-
         [Fact]
         public void Read_loads_every_listed_model_and_shows_its_block()
         {
@@ -30,7 +21,7 @@ namespace AS6X_V2._0.Tests
                 "AS62-T30-915M", "AS62T30_915CN", "AS33-T30", "AS62T30_915CN", "AS62-D30(915M)", "AS62T30_915CN",
                 "AS62-S2-LNA-915M", "AS62S2_915CN", "AS62-S30(915M)", "AS62S2_915CN", "AS62-D33(433M)", "AS62D33_433M_CN",
             };
-            using (var app = Start(null))
+            using (var app = App.OnPage(null, "button_AS6X"))
             {
                 for (int i = 0; i < models.Length; i += 2)
                 {
@@ -49,8 +40,8 @@ namespace AS6X_V2._0.Tests
                     Assert.Equal(8, app.Get<ComboBox>("AS6X_RateSet").Items.Count);
                     Assert.Equal(4, app.Get<ComboBox>("AS6X_PowerSet").Items.Count);
                     Assert.Equal("C0 12 34 1A 0A 44 ", app.Text("Param"));
-                    Assert.Equal(0x1234, Value(app, "AS6X_IDSet"));
-                    Assert.Equal(10, Value(app, "AS6X_ChannelSet"));
+                    Assert.Equal(0x1234, app.Value("AS6X_IDSet"));
+                    Assert.Equal(10, app.Value("AS6X_ChannelSet"));
                     Assert.True(app.Get<RadioButton>("AS6X_FEC_On").Checked);
                     Assert.True(app["AS6X_Write"].Enabled && app["AS6X_Reset"].Enabled && app["AS6X_RFParameters"].Enabled);
                 }
@@ -70,7 +61,7 @@ namespace AS6X_V2._0.Tests
             Environment.SetEnvironmentVariable("STUB_FIRMWARE", "62T30-V4.00");
             try
             {
-                using (var app = Start("AS62-T30-V3.0"))
+                using (var app = App.OnPage("AS62-T30-V3.0", "button_AS6X"))
                 {
                     app.Click("AS6X_Read");
 
@@ -94,7 +85,7 @@ namespace AS6X_V2._0.Tests
         [InlineData("AS69-T20-V3.0", false)]
         public void Written_block_and_key_are_read_back(string module, bool hasKey)
         {
-            using (var app = Start(module))
+            using (var app = App.OnPage(module, "button_AS6X"))
             {
                 app.Click("AS6X_Read");
                 app.Get<NumericUpDown>("AS6X_IDSet").Value = 0x0102;
@@ -112,7 +103,7 @@ namespace AS6X_V2._0.Tests
                 app.Click("AS6X_Read");
                 Assert.Equal("成功读取模块配置参数!", app.Text("S_Info"));
                 Assert.Equal("C0 01 02 1A 0E D1 ", app.Text("Param"));
-                Assert.Equal(0x0102, Value(app, "AS6X_IDSet"));
+                Assert.Equal(0x0102, app.Value("AS6X_IDSet"));
                 Assert.True(app.Get<RadioButton>("AS6X_P2P_On").Checked);
                 Assert.True(app.Get<RadioButton>("AS6X_FEC_Off").Checked);
                 Assert.Equal(hasKey ? "AB" : "", app.Text("AS6X_AES0"));
@@ -122,7 +113,7 @@ namespace AS6X_V2._0.Tests
         [Fact]
         public void Reset_brings_the_factory_block_and_key_back_into_the_controls()
         {
-            using (var app = Start("AS62-T30-V3.0"))
+            using (var app = App.OnPage("AS62-T30-V3.0", "button_AS6X"))
             {
                 app.Click("AS6X_Read");
                 app.Get<NumericUpDown>("AS6X_IDSet").Value = 0x0102;
@@ -133,7 +124,7 @@ namespace AS6X_V2._0.Tests
 
                 Assert.Equal("模块已经恢复出厂设置！", app.Text("S_Info"));
                 Assert.Equal("C0 12 34 1A 0A 44 ", app.Text("Param"));
-                Assert.Equal(0x1234, Value(app, "AS6X_IDSet"));
+                Assert.Equal(0x1234, app.Value("AS6X_IDSet"));
                 Assert.Equal("00", app.Text("AS6X_AES0"));
             }
         }

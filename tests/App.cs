@@ -31,6 +31,14 @@ namespace AS6X_V2._0.Tests
             }
         }
 
+        /// <summary>Starts with a module of that text and selects its page with a navigation button.</summary>
+        public static App OnPage(string module, string navigation)
+        {
+            var app = new App(module);
+            app.Click(navigation);
+            return app;
+        }
+
         public T Get<T>(string name)
         {
             return (T)typeof(Form1).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Form);
@@ -39,6 +47,8 @@ namespace AS6X_V2._0.Tests
         public Control this[string name] => Get<Control>(name);
 
         public string Text(string name) => this[name].Text;
+
+        public decimal Value(string name) => Get<NumericUpDown>(name).Value;
 
         public void Click(string name)
         {
