@@ -127,6 +127,9 @@ namespace System.IO.Ports
                 return;
             ThreadPool.QueueUserWorkItem(delegate
             {
+                // A port closed meanwhile receives nothing, as the real one does.
+                if (!IsOpen)
+                    return;
                 lock (input) input.AddRange(reply);
                 SerialDataReceivedEventHandler handler = DataReceived;
                 if (handler != null)
