@@ -2738,6 +2738,7 @@ namespace AS6X_V2._0
             this.AS6X_AES0.Name = "AS6X_AES0";
             this.AS6X_AES0.Size = new System.Drawing.Size(34, 21);
             this.AS6X_AES0.TabIndex = 0;
+            this.AS6X_AES0.Text = "00";
             // 
             // AS6X_AES1
             // 
@@ -2745,6 +2746,7 @@ namespace AS6X_V2._0
             this.AS6X_AES1.Name = "AS6X_AES1";
             this.AS6X_AES1.Size = new System.Drawing.Size(34, 21);
             this.AS6X_AES1.TabIndex = 1;
+            this.AS6X_AES1.Text = "00";
             // 
             // AS6X_AES2
             // 
@@ -2752,6 +2754,7 @@ namespace AS6X_V2._0
             this.AS6X_AES2.Name = "AS6X_AES2";
             this.AS6X_AES2.Size = new System.Drawing.Size(34, 21);
             this.AS6X_AES2.TabIndex = 2;
+            this.AS6X_AES2.Text = "00";
             // 
             // AS6X_AES3
             // 
@@ -2759,6 +2762,7 @@ namespace AS6X_V2._0
             this.AS6X_AES3.Name = "AS6X_AES3";
             this.AS6X_AES3.Size = new System.Drawing.Size(34, 21);
             this.AS6X_AES3.TabIndex = 3;
+            this.AS6X_AES3.Text = "00";
             // 
             // AS6X_AES4
             // 
@@ -2766,6 +2770,7 @@ namespace AS6X_V2._0
             this.AS6X_AES4.Name = "AS6X_AES4";
             this.AS6X_AES4.Size = new System.Drawing.Size(34, 21);
             this.AS6X_AES4.TabIndex = 4;
+            this.AS6X_AES4.Text = "00";
             // 
             // AS6X_AES5
             // 
@@ -2773,6 +2778,7 @@ namespace AS6X_V2._0
             this.AS6X_AES5.Name = "AS6X_AES5";
             this.AS6X_AES5.Size = new System.Drawing.Size(34, 21);
             this.AS6X_AES5.TabIndex = 5;
+            this.AS6X_AES5.Text = "00";
             // 
             // AS6X_AES6
             // 
@@ -2780,6 +2786,7 @@ namespace AS6X_V2._0
             this.AS6X_AES6.Name = "AS6X_AES6";
             this.AS6X_AES6.Size = new System.Drawing.Size(34, 21);
             this.AS6X_AES6.TabIndex = 6;
+            this.AS6X_AES6.Text = "00";
             // 
             // AS6X_AES7
             // 
@@ -2787,6 +2794,7 @@ namespace AS6X_V2._0
             this.AS6X_AES7.Name = "AS6X_AES7";
             this.AS6X_AES7.Size = new System.Drawing.Size(34, 21);
             this.AS6X_AES7.TabIndex = 7;
+            this.AS6X_AES7.Text = "00";
             // 
             // AS6X_AES8
             // 
@@ -2794,6 +2802,7 @@ namespace AS6X_V2._0
             this.AS6X_AES8.Name = "AS6X_AES8";
             this.AS6X_AES8.Size = new System.Drawing.Size(34, 21);
             this.AS6X_AES8.TabIndex = 8;
+            this.AS6X_AES8.Text = "00";
             // 
             // AS6X_AES9
             // 
@@ -2801,6 +2810,7 @@ namespace AS6X_V2._0
             this.AS6X_AES9.Name = "AS6X_AES9";
             this.AS6X_AES9.Size = new System.Drawing.Size(34, 21);
             this.AS6X_AES9.TabIndex = 9;
+            this.AS6X_AES9.Text = "00";
             // 
             // AS6X_AES10
             // 
@@ -2808,6 +2818,7 @@ namespace AS6X_V2._0
             this.AS6X_AES10.Name = "AS6X_AES10";
             this.AS6X_AES10.Size = new System.Drawing.Size(34, 21);
             this.AS6X_AES10.TabIndex = 10;
+            this.AS6X_AES10.Text = "00";
             // 
             // AS6X_AES11
             // 
@@ -2815,6 +2826,7 @@ namespace AS6X_V2._0
             this.AS6X_AES11.Name = "AS6X_AES11";
             this.AS6X_AES11.Size = new System.Drawing.Size(34, 21);
             this.AS6X_AES11.TabIndex = 11;
+            this.AS6X_AES11.Text = "00";
             // 
             // AS6X_AES12
             // 
@@ -2822,6 +2834,7 @@ namespace AS6X_V2._0
             this.AS6X_AES12.Name = "AS6X_AES12";
             this.AS6X_AES12.Size = new System.Drawing.Size(34, 21);
             this.AS6X_AES12.TabIndex = 12;
+            this.AS6X_AES12.Text = "00";
             // 
             // AS6X_AES13
             // 
@@ -2829,6 +2842,7 @@ namespace AS6X_V2._0
             this.AS6X_AES13.Name = "AS6X_AES13";
             this.AS6X_AES13.Size = new System.Drawing.Size(34, 21);
             this.AS6X_AES13.TabIndex = 13;
+            this.AS6X_AES13.Text = "00";
             // 
             // AS6X_AES14
             // 
@@ -2836,6 +2850,7 @@ namespace AS6X_V2._0
             this.AS6X_AES14.Name = "AS6X_AES14";
             this.AS6X_AES14.Size = new System.Drawing.Size(34, 21);
             this.AS6X_AES14.TabIndex = 14;
+            this.AS6X_AES14.Text = "00";
             // 
             // AS6X_AES15
             // 
@@ -2843,6 +2858,7 @@ namespace AS6X_V2._0
             this.AS6X_AES15.Name = "AS6X_AES15";
             this.AS6X_AES15.Size = new System.Drawing.Size(34, 21);
             this.AS6X_AES15.TabIndex = 15;
+            this.AS6X_AES15.Text = "00";
             // 
             // textBox67
             // 

@@ -83,6 +83,7 @@ namespace AS6X_V2._0.Tests
         [Theory]
         [InlineData("AS62-T30-V3.0", true)]
         [InlineData("AS69-T20-V3.0", false)]
+        [InlineData("AS62-D33(433M)-V3.0", false)]
         public void Written_block_and_key_are_read_back(string module, bool hasKey)
         {
             using (var app = App.OnPage(module, "button_AS6X"))
