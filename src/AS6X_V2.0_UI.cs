@@ -633,9 +633,9 @@ namespace AS6X_V2._0
             serialPort1_Busy = false;
             write_error = false;
             // The AES key is written before the parameter block, with a reply wait in between.
-            // AS69-T20 gets the parameter block only. Both writes set write_error, so either
-            // failing reports failure.
-            if ((Modelstring1 == "AS69-T20"))
+            // AS69-T20 and AS62-D33(433M), whose key is never read, get the parameter block only.
+            // Both writes set write_error, so either failing reports failure.
+            if ((Modelstring1 == "AS69-T20") || (Modelstring1 == "AS62-D33(433M)"))
             {
                 AS6X_Write_Function();
             }
@@ -1015,8 +1015,8 @@ namespace AS6X_V2._0
         }
         /// <summary>
         /// Sends C6 followed by the 16 key bytes parsed from the hex fields, and expects a 4-byte
-        /// reply starting "OK". Convert.ToByte(text, 16) throws FormatException on non-hex text and
-        /// OverflowException above FF, before anything is sent.
+        /// reply starting "OK". A field that is not a hex byte (00 to FF) sets write_error before
+        /// anything is sent.
         /// </summary>
         private void AS6X_WriestAES_Key()
         {
@@ -1025,22 +1025,30 @@ namespace AS6X_V2._0
             byte[] CMD_WriteFuncation = new byte[17];
             int J;
             CMD_WriteFuncation[0] = 0xc6;
-            CMD_WriteFuncation[1] = System.Convert.ToByte(AS6X_AES0.Text,16);
-            CMD_WriteFuncation[2] = System.Convert.ToByte(AS6X_AES1.Text,16);
-            CMD_WriteFuncation[3] = System.Convert.ToByte(AS6X_AES2.Text,16);
-            CMD_WriteFuncation[4] = System.Convert.ToByte(AS6X_AES3.Text,16);
-            CMD_WriteFuncation[5] = System.Convert.ToByte(AS6X_AES4.Text,16);
-            CMD_WriteFuncation[6] = System.Convert.ToByte(AS6X_AES5.Text,16);
-            CMD_WriteFuncation[7] = System.Convert.ToByte(AS6X_AES6.Text,16);
-            CMD_WriteFuncation[8] = System.Convert.ToByte(AS6X_AES7.Text,16);
-            CMD_WriteFuncation[9] = System.Convert.ToByte(AS6X_AES8.Text,16);
-            CMD_WriteFuncation[10] = System.Convert.ToByte(AS6X_AES9.Text,16);
-            CMD_WriteFuncation[11] = System.Convert.ToByte(AS6X_AES10.Text,16);
-            CMD_WriteFuncation[12] = System.Convert.ToByte(AS6X_AES11.Text,16);
-            CMD_WriteFuncation[13] = System.Convert.ToByte(AS6X_AES12.Text,16);
-            CMD_WriteFuncation[14] = System.Convert.ToByte(AS6X_AES13.Text,16);
-            CMD_WriteFuncation[15] = System.Convert.ToByte(AS6X_AES14.Text,16);
-            CMD_WriteFuncation[16] = System.Convert.ToByte(AS6X_AES15.Text,16);
+            try
+            {
+                CMD_WriteFuncation[1] = System.Convert.ToByte(AS6X_AES0.Text,16);
+                CMD_WriteFuncation[2] = System.Convert.ToByte(AS6X_AES1.Text,16);
+                CMD_WriteFuncation[3] = System.Convert.ToByte(AS6X_AES2.Text,16);
+                CMD_WriteFuncation[4] = System.Convert.ToByte(AS6X_AES3.Text,16);
+                CMD_WriteFuncation[5] = System.Convert.ToByte(AS6X_AES4.Text,16);
+                CMD_WriteFuncation[6] = System.Convert.ToByte(AS6X_AES5.Text,16);
+                CMD_WriteFuncation[7] = System.Convert.ToByte(AS6X_AES6.Text,16);
+                CMD_WriteFuncation[8] = System.Convert.ToByte(AS6X_AES7.Text,16);
+                CMD_WriteFuncation[9] = System.Convert.ToByte(AS6X_AES8.Text,16);
+                CMD_WriteFuncation[10] = System.Convert.ToByte(AS6X_AES9.Text,16);
+                CMD_WriteFuncation[11] = System.Convert.ToByte(AS6X_AES10.Text,16);
+                CMD_WriteFuncation[12] = System.Convert.ToByte(AS6X_AES11.Text,16);
+                CMD_WriteFuncation[13] = System.Convert.ToByte(AS6X_AES12.Text,16);
+                CMD_WriteFuncation[14] = System.Convert.ToByte(AS6X_AES13.Text,16);
+                CMD_WriteFuncation[15] = System.Convert.ToByte(AS6X_AES14.Text,16);
+                CMD_WriteFuncation[16] = System.Convert.ToByte(AS6X_AES15.Text,16);
+            }
+            catch
+            {
+                write_error = true;
+                return;
+            }
             for (J = 0; J < 200; J++)
             {
                 if (serialPort1_Busy)
@@ -1080,7 +1088,8 @@ namespace AS6X_V2._0
 
         /// <summary>
         /// Sends C9 C9 C9 and requires exactly "OK" CR LF back. It then reads the parameters, plus
-        /// the AES key for every model except AS69-T20, so the controls show the restored values.
+        /// the AES key for every model except AS69-T20 and AS62-D33(433M), so the controls show the
+        /// restored values. No reply, or a wrong one, is reported as a failed restore.
         /// </summary>
         private void AS6X_Reset_Click(object sender, System.EventArgs e)
         {
@@ -1128,9 +1137,9 @@ namespace AS6X_V2._0
                     newReceivedData = ReceivedData1;
                     if ((newReceivedData[0] == 0x4F) && (newReceivedData[1] == 0x4B) && (newReceivedData[2] == 0x0d) && (newReceivedData[3] == 0x0a))
                     {
-                        // AS69-T20 skips the key read here as well, in line with the read and
-                        // write paths.
-                        if ((Modelstring1 == "AS69-T20"))
+                        // AS69-T20 and AS62-D33(433M) skip the key read here as well, in line
+                        // with the read and write paths.
+                        if ((Modelstring1 == "AS69-T20") || (Modelstring1 == "AS62-D33(433M)"))
                         {
                             AS6X_Read_Function();
                         }
@@ -1144,19 +1153,16 @@ namespace AS6X_V2._0
                     else
                     {
                         write_error = true;
-                        return;
                     }
                 }
                 else
                 {
                     write_error = true;
-                    return;
                 }
             }
             else
             {
                 write_error = true;
-                return;
             }
 
             // read_error counts as failure too, because a reset whose values cannot be read back

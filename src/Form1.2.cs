@@ -202,35 +202,52 @@ namespace AS6X_V2._0
             // baud gives 22 + 8 = 30 ms. BaudrateNUM1 must be nonzero here, which holds only after
             // a successful open.
             Thread.Sleep(ReceivedDataLen2 * 11 * 1000 / BaudrateNUM1 + BaudrateNUM1 / 1200);
-             if (serialPort1.IsOpen)
+            // Events can overlap on worker threads. One at a time reads the buffer, so a later one
+            // finds either nothing or a whole new reply.
+            lock (serialPort1)
             {
-                ReceivedDataLen11 = 0;
-                // Polls the input buffer until its byte count stops changing between two checks,
-                // taken as the end of a frame. At most 50 polls, so a stream that never settles
-                // ends the loop without a read.
-                for (int Cnt = 0; Cnt < 50; Cnt++)
+                try
                 {
-                    ReceivedData1 = new byte[serialPort1.BytesToRead];
-                    // The count matched the previous poll, so no new bytes came in during the
-                    // pause and the frame is treated as complete.
-                    if (ReceivedDataLen11 == ReceivedData1.Length)
+                     if (serialPort1.IsOpen)
                     {
-                        ReceivedData1 = new byte[serialPort1.BytesToRead];
-                        ReceivedDataLen1 = serialPort1.Read(ReceivedData1, 0, ReceivedData1.Length);
-                        break;  
+                        // A later event for a reply that an earlier one already read finds nothing
+                        // waiting. It leaves the received data, the flag and the busy state alone.
+                        if (serialPort1.BytesToRead == 0)
+                            return;
+                        ReceivedDataLen11 = 0;
+                        // Polls the input buffer until its byte count stops changing between two checks,
+                        // taken as the end of a frame. At most 50 polls, so a stream that never settles
+                        // ends the loop without a read.
+                        for (int Cnt = 0; Cnt < 50; Cnt++)
+                        {
+                            ReceivedData1 = new byte[serialPort1.BytesToRead];
+                            // The count matched the previous poll, so no new bytes came in during the
+                            // pause and the frame is treated as complete.
+                            if (ReceivedDataLen11 == ReceivedData1.Length)
+                            {
+                                ReceivedData1 = new byte[serialPort1.BytesToRead];
+                                ReceivedDataLen1 = serialPort1.Read(ReceivedData1, 0, ReceivedData1.Length);
+                                break;  
+                            }
+                            else
+                            {
+                                // Sleeps for about six byte times before the next check. Example: at 9600
+                                // baud, 66000/9600 = 6 ms; at 115200 the integer division gives 0 ms.
+                                ReceivedDataLen11 = ReceivedData1.Length; Thread.Sleep(66000 / BaudrateNUM1);
+                            }              
+                        }
+                        // Anything left over or arriving late is thrown away, so each reply begins from an
+                        // empty buffer.
+                        serialPort1.DiscardInBuffer();
+                        serialPort1.DiscardOutBuffer();
+                        ReceivedData_flag = true;               
                     }
-                    else
-                    {
-                        // Sleeps for about six byte times before the next check. Example: at 9600
-                        // baud, 66000/9600 = 6 ms; at 115200 the integer division gives 0 ms.
-                        ReceivedDataLen11 = ReceivedData1.Length; Thread.Sleep(66000 / BaudrateNUM1);
-                    }              
                 }
-                // Anything left over or arriving late is thrown away, so each reply begins from an
-                // empty buffer.
-                serialPort1.DiscardInBuffer();
-                serialPort1.DiscardOutBuffer();
-                ReceivedData_flag = true;               
+                catch (InvalidOperationException)
+                {
+                    // A line-setting change closed the port while the reply was being read; nothing
+                    // is received.
+                }
             }
              // Cleared even when the port was closed, so DataWrite is not left waiting on a
              // transfer that will never finish.
@@ -295,14 +312,13 @@ namespace AS6X_V2._0
                 {
                     serialPort1.PortName = PortName.Text;
                     serialPort1.BaudRate = Convert.ToInt32(BaudRate.Text);
-                    // Parity and StopBit texts are parsed as enum names, so list entries must
-                    // match the enum member names. An entry that fails to parse ends up in the
-                    // catch block and is reported as an open failure.
+                    // The Parity text is parsed as an enum name, so list entries must match the
+                    // enum member names. An entry that fails to parse ends up in the catch block
+                    // and is reported as an open failure.
                     serialPort1.Parity = (System.IO.Ports.Parity)Enum.Parse(typeof(System.IO.Ports.Parity), Parity.Text);
                     serialPort1.DataBits = Convert.ToInt32(DataBit.Text);
-                    // "1.5" does not match a StopBits member name, so choosing it leads to the
-                    // open-failure message.
-                    serialPort1.StopBits = (StopBits)Enum.Parse(typeof(StopBits), StopBit.Text);
+                    // "1" and "2" parse as the values of One and Two; "1.5" is OnePointFive.
+                    serialPort1.StopBits = StopBit.Text == "1.5" ? StopBits.OnePointFive : (StopBits)Enum.Parse(typeof(StopBits), StopBit.Text);
                     serialPort1.Open();
                     open_flag1 = true; 
                     // Stored only after Open succeeds. The receive timing uses this value, so it

@@ -259,7 +259,7 @@ namespace AS6X_V2._0
                                    "\n\r" +
                                    " RF Freq：425- 450.5M\n\r" +
                                    " RF Power：100mW，\n\r" +
-                                   " Channels ：256，Freq= 425 + (Channel * 0.0)MHz\n\r" +
+                                   " Channels ：256，Freq= 425 + (Channel * 0.1)MHz\n\r" +
                                    " RF Rate：1Kbps -100Kbps\n\r" +
                                    " BaudRate：1.2Kbps -115.2Kbps\n\r" +
                                    " Distance：2000m（line of vision）";
@@ -283,7 +283,7 @@ namespace AS6X_V2._0
                                    "\n\r" +
                                    " RF Freq：425- 450.5M\n\r" +
                                    " RF Power：100mW，\n\r" +
-                                   " Channels ：256，Freq= 425 + (Channel * 0.0)MHz\n\r" +
+                                   " Channels ：256，Freq= 425 + (Channel * 0.1)MHz\n\r" +
                                    " RF Rate：1Kbps -100Kbps\n\r" +
                                    " BaudRate：1.2Kbps -115.2Kbps\n\r" +
                                    " Distance：2000m（line of vision）";
@@ -305,7 +305,7 @@ namespace AS6X_V2._0
                                    "\n\r" +
                                    " RF Freq：425- 450.5M\n\r" +
                                    " RF Power：100mW，\n\r" +
-                                   " Channels ：256，Freq= 425 + (Channel * 0.0)MHz\n\r" +
+                                   " Channels ：256，Freq= 425 + (Channel * 0.1)MHz\n\r" +
                                    " RF Rate：1Kbps -100Kbps\n\r" +
                                    " BaudRate：1.2Kbps -115.2Kbps\n\r" +
                                    " Distance：2000m（line of vision）";

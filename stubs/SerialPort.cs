@@ -108,7 +108,7 @@ namespace System.IO.Ports
         /// <summary>
         /// One call is one frame on the line. The module hears it only at its own baud rate and
         /// parity with 8 data bits and 1 stop bit; its whole reply then arrives in the input buffer
-        /// and DataReceived is raised once, from a worker thread.
+        /// and DataReceived is raised twice in a row, from a worker thread.
         /// </summary>
         public void Write(byte[] buffer, int offset, int count)
         {
@@ -132,7 +132,8 @@ namespace System.IO.Ports
                     return;
                 lock (input) input.AddRange(reply);
                 SerialDataReceivedEventHandler handler = DataReceived;
-                if (handler != null)
+                // A real port may raise the event more than once for one reply, so it comes twice.
+                for (int raised = 0; handler != null && raised < 2; raised++)
                     handler(this, (SerialDataReceivedEventArgs)Activator.CreateInstance(typeof(SerialDataReceivedEventArgs),
                         BindingFlags.Instance | BindingFlags.NonPublic, null, new object[] { SerialData.Chars }, null));
             });
@@ -158,6 +159,8 @@ namespace System.IO.Ports
         public readonly string Model;
         public string Firmware;
         private readonly bool as100;
+        // AS62-D33 and AS69-T20 hold no AES key, so they give no answer to C6 and C7.
+        private readonly bool keyless;
         // C modules: the 6-byte block C0 ADDH ADDL SPED CHAN OPTION and the 16-byte key.
         private byte[] block = (byte[])FactoryBlock.Clone();
         private byte[] key = new byte[16];
@@ -168,6 +171,7 @@ namespace System.IO.Ports
         {
             Model = model;
             as100 = model.StartsWith("AS100");
+            keyless = model.StartsWith("AS62-D33") || model.StartsWith("AS69-T20");
         }
 
         public bool Hears(int baudRate, Parity parity)
@@ -194,7 +198,7 @@ namespace System.IO.Ports
                     case 0xC3: return Text(Model);
                     case 0xF3: return Text(Firmware);
                     case 0xC1: return (byte[])block.Clone();
-                    case 0xC7: return (byte[])key.Clone();
+                    case 0xC7: return keyless ? null : (byte[])key.Clone();
                     case 0xC9:
                         block = (byte[])FactoryBlock.Clone();
                         key = new byte[16];
@@ -207,7 +211,7 @@ namespace System.IO.Ports
                 block = f;
                 return OK;
             }
-            if (f.Length == 17 && f[0] == 0xC6)
+            if (f.Length == 17 && f[0] == 0xC6 && !keyless)
             {
                 Array.Copy(f, 1, key, 0, 16);
                 return OK;

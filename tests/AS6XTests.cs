@@ -108,13 +108,20 @@ namespace AS6X_V2._0.Tests
                 Assert.True(app.Get<RadioButton>("AS6X_P2P_On").Checked);
                 Assert.True(app.Get<RadioButton>("AS6X_FEC_Off").Checked);
                 Assert.Equal(hasKey ? "AB" : "", app.Text("AS6X_AES0"));
+
+                // A key box that is not hex fails the write of a model with a key; the others send no key.
+                app["AS6X_AES0"].Text = "G1";
+                app.Click("AS6X_Write");
+                Assert.Equal(hasKey ? "错误：返回码错误！写入模块参数错误！请重试！" : "成功写入模块配置参数!", app.Text("S_Info"));
             }
         }
 
-        [Fact]
-        public void Reset_brings_the_factory_block_and_key_back_into_the_controls()
+        [Theory]
+        [InlineData("AS62-T30-V3.0", true)]
+        [InlineData("AS62-D33(433M)-V3.0", false)]
+        public void Reset_brings_the_factory_block_and_key_back_into_the_controls(string module, bool hasKey)
         {
-            using (var app = App.OnPage("AS62-T30-V3.0", "button_AS6X"))
+            using (var app = App.OnPage(module, "button_AS6X"))
             {
                 app.Click("AS6X_Read");
                 app.Get<NumericUpDown>("AS6X_IDSet").Value = 0x0102;
@@ -126,7 +133,13 @@ namespace AS6X_V2._0.Tests
                 Assert.Equal("模块已经恢复出厂设置！", app.Text("S_Info"));
                 Assert.Equal("C0 12 34 1A 0A 44 ", app.Text("Param"));
                 Assert.Equal(0x1234, app.Value("AS6X_IDSet"));
-                Assert.Equal("00", app.Text("AS6X_AES0"));
+                Assert.Equal(hasKey ? "00" : "AB", app.Text("AS6X_AES0"));
+
+                // The module now listens at 19200 baud while the port stays at 9600, so no reply comes.
+                app.Get<ComboBox>("AS6X_BaudRateSet").SelectedIndex = 4;
+                app.Click("AS6X_Write");
+                app.Click("AS6X_Reset");
+                Assert.Equal("错误：恢复出厂设置失败！请重试！", app.Text("S_Info"));
             }
         }
     }

@@ -42,7 +42,7 @@ namespace AS6X_V2._0.Tests
         }
 
         [Fact]
-        public void A_changed_line_setting_reopens_and_stop_bits_1_5_fail_to_open()
+        public void A_changed_line_setting_reopens_and_4_data_bits_fail_to_open()
         {
             using (var app = new App())
             {
@@ -51,7 +51,7 @@ namespace AS6X_V2._0.Tests
                 Assert.Equal(19200, app.PortValue<int>("BaudRate"));
                 Assert.Equal("成功打开串口!  COM1,19200,8,None,1", app.Text("S_Info"));
 
-                app.Select("StopBit", "1.5");
+                app.Select("DataBit", "4");
                 Assert.False(app.PortValue<bool>("IsOpen"));
                 Assert.Equal("错误：打开串口失败，请确认串口没有被使用或检查连接是否可靠!", app.Text("S_Info"));
                 Assert.Equal("打开串口", app.Text("OpenClose"));
