@@ -192,7 +192,7 @@ namespace AS6X_V2._0
             read_error = false;
             Modelstring = "";
             Modelstring1 = "";
-            Verionstring = "";
+            Versionstring = "";
             // Model and version must be read first, because Modelstring1 picks the model-specific
             // load and read path below. read_error is cleared above so that any failing step from
             // here on marks the whole read as failed.
@@ -218,13 +218,13 @@ namespace AS6X_V2._0
                 if (CN.Checked)
                 {
                     M_Info1.Text = "模块型号：" + Modelstring;
-                    M_Info2.Text = "固件版本：" + Verionstring;
+                    M_Info2.Text = "固件版本：" + Versionstring;
                     AS6X_Introduction.Text = AS50T20CN;
                 }
                 else
                 {
                     M_Info1.Text = "Model Name：" + Modelstring;
-                    M_Info2.Text = "Firmware Ver：" + Verionstring;
+                    M_Info2.Text = "Firmware Ver：" + Versionstring;
                     AS6X_Introduction.Text = AS50T20EN;
                 }
             }
@@ -237,13 +237,13 @@ namespace AS6X_V2._0
                 if (CN.Checked)
                 {
                     M_Info1.Text = "模块型号：" + Modelstring;
-                    M_Info2.Text = "固件版本：" + Verionstring;
+                    M_Info2.Text = "固件版本：" + Versionstring;
                     AS6X_Introduction.Text = AS50T27CN;
                 }
                 else
                 {
                     M_Info1.Text = "Model Name：" + Modelstring;
-                    M_Info2.Text = "Firmware Ver：" + Verionstring;
+                    M_Info2.Text = "Firmware Ver：" + Versionstring;
                     AS6X_Introduction.Text = AS50T27EN;
                 }
             }
@@ -256,13 +256,13 @@ namespace AS6X_V2._0
                 if (CN.Checked)
                 {
                     M_Info1.Text = "模块型号：" + Modelstring;
-                    M_Info2.Text = "固件版本：" + Verionstring;
+                    M_Info2.Text = "固件版本：" + Versionstring;
                     AS6X_Introduction.Text = HT50T27CN;
                 }
                 else
                 {
                     M_Info1.Text = "Model Name：" + Modelstring;
-                    M_Info2.Text = "Firmware Ver：" + Verionstring;
+                    M_Info2.Text = "Firmware Ver：" + Versionstring;
                     AS6X_Introduction.Text = HT50T27EN;
                 }
             }
@@ -275,13 +275,13 @@ namespace AS6X_V2._0
                 if (CN.Checked)
                 {
                     M_Info1.Text = "模块型号：" + Modelstring;
-                    M_Info2.Text = "固件版本：" + Verionstring;
+                    M_Info2.Text = "固件版本：" + Versionstring;
                     AS6X_Introduction.Text = AS60T20CN;
                 }
                 else
                 {
                     M_Info1.Text = "Model Name：" + Modelstring;
-                    M_Info2.Text = "Firmware Ver：" + Verionstring;
+                    M_Info2.Text = "Firmware Ver：" + Versionstring;
                     AS6X_Introduction.Text = AS60T20EN;
                 }
             }
@@ -294,13 +294,13 @@ namespace AS6X_V2._0
                 if (CN.Checked)
                 {
                     M_Info1.Text = "模块型号：" + Modelstring;
-                    M_Info2.Text = "固件版本：" + Verionstring;
+                    M_Info2.Text = "固件版本：" + Versionstring;
                     AS6X_Introduction.Text = AS60T27CN;
                 }
                 else
                 {
                     M_Info1.Text = "Model Name：" + Modelstring;
-                    M_Info2.Text = "Firmware Ver：" + Verionstring;
+                    M_Info2.Text = "Firmware Ver：" + Versionstring;
                     AS6X_Introduction.Text = AS60T27EN;
                 }
             }
@@ -313,13 +313,13 @@ namespace AS6X_V2._0
                 if (CN.Checked)
                 {
                     M_Info1.Text = "模块型号：" + Modelstring;
-                    M_Info2.Text = "固件版本：" + Verionstring;
+                    M_Info2.Text = "固件版本：" + Versionstring;
                     AS6X_Introduction.Text = AS61T17CN;
                 }
                 else
                 {
                     M_Info1.Text = "Model Name：" + Modelstring;
-                    M_Info2.Text = "Firmware Ver：" + Verionstring;
+                    M_Info2.Text = "Firmware Ver：" + Versionstring;
                     AS6X_Introduction.Text = AS61T17EN;
                 }
             }
@@ -332,13 +332,13 @@ namespace AS6X_V2._0
                 if (CN.Checked)
                 {
                     M_Info1.Text = "模块型号：" + Modelstring;
-                    M_Info2.Text = "固件版本：" + Verionstring;
+                    M_Info2.Text = "固件版本：" + Versionstring;
                     AS6X_Introduction.Text = AS61T27CN;
                 }
                 else
                 {
                     M_Info1.Text = "Model Name：" + Modelstring;
-                    M_Info2.Text = "Firmware Ver：" + Verionstring;
+                    M_Info2.Text = "Firmware Ver：" + Versionstring;
                     AS6X_Introduction.Text = AS61T27EN;
                 }
             }
@@ -351,13 +351,13 @@ namespace AS6X_V2._0
                 if (CN.Checked)
                 {
                     M_Info1.Text = "模块型号：" + Modelstring;
-                    M_Info2.Text = "固件版本：" + Verionstring;
+                    M_Info2.Text = "固件版本：" + Versionstring;
                     AS6X_Introduction.Text = AS61T30CN;
                 }
                 else
                 {
                     M_Info1.Text = "Model Name：" + Modelstring;
-                    M_Info2.Text = "Firmware Ver：" + Verionstring;
+                    M_Info2.Text = "Firmware Ver：" + Versionstring;
                     AS6X_Introduction.Text = AS61T30EN;
                 }
             }
@@ -370,13 +370,13 @@ namespace AS6X_V2._0
                 if (CN.Checked)
                 {
                     M_Info1.Text = "模块型号：" + Modelstring;
-                    M_Info2.Text = "固件版本：" + Verionstring;
+                    M_Info2.Text = "固件版本：" + Versionstring;
                     AS6X_Introduction.Text = AS62T20CN;
                 }
                 else
                 {
                     M_Info1.Text = "Model Name：" + Modelstring;
-                    M_Info2.Text = "Firmware Ver：" + Verionstring;
+                    M_Info2.Text = "Firmware Ver：" + Versionstring;
                     AS6X_Introduction.Text = AS62T20EN;
                 }
             }
@@ -389,13 +389,13 @@ namespace AS6X_V2._0
                 if (CN.Checked)
                 {
                     M_Info1.Text = "模块型号：" + Modelstring;
-                    M_Info2.Text = "固件版本：" + Verionstring;
+                    M_Info2.Text = "固件版本：" + Versionstring;
                     AS6X_Introduction.Text = AS62T27CN;
                 }
                 else
                 {
                     M_Info1.Text = "Model Name：" + Modelstring;
-                    M_Info2.Text = "Firmware Ver：" + Verionstring;
+                    M_Info2.Text = "Firmware Ver：" + Versionstring;
                     AS6X_Introduction.Text = AS62T27EN;
                 }
             }
@@ -408,13 +408,13 @@ namespace AS6X_V2._0
                 if (CN.Checked)
                 {
                     M_Info1.Text = "模块型号：" + Modelstring;
-                    M_Info2.Text = "固件版本：" + Verionstring;
+                    M_Info2.Text = "固件版本：" + Versionstring;
                     AS6X_Introduction.Text = AS62T30CN;
                 }
                 else
                 {
                     M_Info1.Text = "Model Name：" + Modelstring;
-                    M_Info2.Text = "Firmware Ver：" + Verionstring;
+                    M_Info2.Text = "Firmware Ver：" + Versionstring;
                     AS6X_Introduction.Text = AS62T30EN;
                 }
             }
@@ -429,13 +429,13 @@ namespace AS6X_V2._0
                 if (CN.Checked)
                 {
                     M_Info1.Text = "模块型号：" + Modelstring;
-                    M_Info2.Text = "固件版本：" + Verionstring;
+                    M_Info2.Text = "固件版本：" + Versionstring;
                     AS6X_Introduction.Text = AS62S1CN;
                 }
                 else
                 {
                     M_Info1.Text = "Model Name：" + Modelstring;
-                    M_Info2.Text = "Firmware Ver：" + Verionstring;
+                    M_Info2.Text = "Firmware Ver：" + Versionstring;
                     AS6X_Introduction.Text = AS62S1EN;
                 }
             }
@@ -448,13 +448,13 @@ namespace AS6X_V2._0
                 if (CN.Checked)
                 {
                     M_Info1.Text = "模块型号：" + Modelstring;
-                    M_Info2.Text = "固件版本：" + Verionstring;
+                    M_Info2.Text = "固件版本：" + Versionstring;
                     AS6X_Introduction.Text = AS62S2CN;
                 }
                 else
                 {
                     M_Info1.Text = "Model Name：" + Modelstring;
-                    M_Info2.Text = "Firmware Ver：" + Verionstring;
+                    M_Info2.Text = "Firmware Ver：" + Versionstring;
                     AS6X_Introduction.Text = AS62S2EN;
                 }
             }
@@ -467,13 +467,13 @@ namespace AS6X_V2._0
                 if (CN.Checked)
                 {
                     M_Info1.Text = "模块型号：" + Modelstring;
-                    M_Info2.Text = "固件版本：" + Verionstring;
+                    M_Info2.Text = "固件版本：" + Versionstring;
                     AS6X_Introduction.Text = AS65T20CN;
                 }
                 else
                 {
                     M_Info1.Text = "Model Name：" + Modelstring;
-                    M_Info2.Text = "Firmware Ver：" + Verionstring;
+                    M_Info2.Text = "Firmware Ver：" + Versionstring;
                     AS6X_Introduction.Text = AS65T20EN;
                 }
             }
@@ -486,13 +486,13 @@ namespace AS6X_V2._0
                 if (CN.Checked)
                 {
                     M_Info1.Text = "模块型号：" + Modelstring;
-                    M_Info2.Text = "固件版本：" + Verionstring;
+                    M_Info2.Text = "固件版本：" + Versionstring;
                     AS6X_Introduction.Text = AS66T20CN;
                 }
                 else
                 {
                     M_Info1.Text = "Model Name：" + Modelstring;
-                    M_Info2.Text = "Firmware Ver：" + Verionstring;
+                    M_Info2.Text = "Firmware Ver：" + Versionstring;
                     AS6X_Introduction.Text = AS66T20EN;
                 }
             }
@@ -505,13 +505,13 @@ namespace AS6X_V2._0
                 if (CN.Checked)
                 {
                     M_Info1.Text = "模块型号：" + Modelstring;
-                    M_Info2.Text = "固件版本：" + Verionstring;
+                    M_Info2.Text = "固件版本：" + Versionstring;
                     AS6X_Introduction.Text = AS69T20CN;
                 }
                 else
                 {
                     M_Info1.Text = "Model Name：" + Modelstring;
-                    M_Info2.Text = "Firmware Ver：" + Verionstring;
+                    M_Info2.Text = "Firmware Ver：" + Versionstring;
                     AS6X_Introduction.Text = AS69T20EN;
                 }
             }
@@ -525,18 +525,18 @@ namespace AS6X_V2._0
                 // replaced for display only; Modelstring1 is left unchanged.
                 if (Modelstring == "AS33-T30-V3.0")
                     Modelstring = "AS62-T30-915M-V3.0";
-                if (Verionstring == "33T30-O32M-V4.01")
-                    Verionstring = "62T30-O32M-915M-V4.00";
+                if (Versionstring == "33T30-O32M-V4.01")
+                    Versionstring = "62T30-O32M-915M-V4.00";
                 if (CN.Checked)
                 {
                     M_Info1.Text = "模块型号：" + Modelstring;
-                    M_Info2.Text = "固件版本：" + Verionstring;
+                    M_Info2.Text = "固件版本：" + Versionstring;
                     AS6X_Introduction.Text = AS62T30_915CN;
                 }
                 else
                 {
                     M_Info1.Text = "Model Name：" + Modelstring;
-                    M_Info2.Text = "Firmware Ver：" + Verionstring;
+                    M_Info2.Text = "Firmware Ver：" + Versionstring;
                     AS6X_Introduction.Text = AS62T30_915EN;
                 }
             }
@@ -551,13 +551,13 @@ namespace AS6X_V2._0
                 if (CN.Checked)
                 {
                     M_Info1.Text = "模块型号：" + Modelstring;
-                    M_Info2.Text = "固件版本：" + Verionstring;
+                    M_Info2.Text = "固件版本：" + Versionstring;
                     AS6X_Introduction.Text = AS62S2_915CN;
                 }
                 else
                 {
                     M_Info1.Text = "Model Name：" + Modelstring;
-                    M_Info2.Text = "Firmware Ver：" + Verionstring;
+                    M_Info2.Text = "Firmware Ver：" + Versionstring;
                     AS6X_Introduction.Text = AS62S2_915EN;
                 }
             }
@@ -569,13 +569,13 @@ namespace AS6X_V2._0
                 if (CN.Checked)
                 {
                     M_Info1.Text = "模块型号：" + Modelstring;
-                    M_Info2.Text = "固件版本：" + Verionstring;
+                    M_Info2.Text = "固件版本：" + Versionstring;
                     AS6X_Introduction.Text = AS62D33_433M_CN;
                 }
                 else
                 {
                     M_Info1.Text = "Model Name：" + Modelstring;
-                    M_Info2.Text = "Firmware Ver：" + Verionstring;
+                    M_Info2.Text = "Firmware Ver：" + Versionstring;
                     AS6X_Introduction.Text = AS62D33_433M_EN;
                 }
             }
@@ -641,7 +641,7 @@ namespace AS6X_V2._0
             }
             else
             {
-                AS6X_WriestAES_Key();
+                AS6X_WriteAES_Key();
                 System.Threading.Thread.Sleep(ReceivedDataLen2 * 11 * 1000 / BaudrateNUM1 + BaudrateNUM1 / 1200); //等待数据返回
                 AS6X_Write_Function();
             }
@@ -703,8 +703,7 @@ namespace AS6X_V2._0
                 else
                     break;
             }
-            var emptyData = new byte[40];
-            byte[] newReceivedData = emptyData;
+            byte[] newReceivedData;
             if (ReceivedData_flag)
             {
                 // Replies of 8 bytes or fewer are rejected. Shorter ones would make the Length - 8
@@ -735,18 +734,18 @@ namespace AS6X_V2._0
                 read_error = true;
         }
         /// <summary>
-        /// Sends F3 F3 F3 and expects a version string ending in CR LF. Verionstring gets the text
+        /// Sends F3 F3 F3 and expects a version string ending in CR LF. Versionstring gets the text
         /// without those two bytes and is appended to, so the caller clears it.
         /// </summary>
         private void AS6X_ReadVersion()
         {
             //读取version
             ReceivedDataLen2 = 22;
-            byte[] CMD_ReadModel = new byte[3];
+            byte[] CMD_ReadVersion = new byte[3];
             int J;
-            CMD_ReadModel[0] = 0xf3;
-            CMD_ReadModel[1] = 0xf3;
-            CMD_ReadModel[2] = 0xf3;
+            CMD_ReadVersion[0] = 0xf3;
+            CMD_ReadVersion[1] = 0xf3;
+            CMD_ReadVersion[2] = 0xf3;
             for (J = 0; J < 200; J++)
             {
                 if (serialPort1_Busy)
@@ -755,7 +754,7 @@ namespace AS6X_V2._0
                     break;
             }
             ReceivedData_flag = false;
-            DataWrite(CMD_ReadModel);
+            DataWrite(CMD_ReadVersion);
             for (J = 0; J < 100; J++)
             {
                 if (!ReceivedData_flag)
@@ -763,8 +762,7 @@ namespace AS6X_V2._0
                 else
                     break;
             }
-            var emptyData = new byte[22];
-            byte[] newReceivedData = emptyData;
+            byte[] newReceivedData;
             if (ReceivedData_flag)
             {
                 if (ReceivedDataLen1 > 3)
@@ -777,7 +775,7 @@ namespace AS6X_V2._0
                         var asciiEncoding = new System.Text.ASCIIEncoding();
                         char[] ReceivedChar = asciiEncoding.GetChars(newReceivedData);
                         for (J = 0; J <= ReceivedChar.Length - 3; J++)
-                            Verionstring = Verionstring + ReceivedChar[J];
+                            Versionstring = Versionstring + ReceivedChar[J];
                         ReceivedData_flag = false;
                     }
                     else
@@ -821,8 +819,7 @@ namespace AS6X_V2._0
                 else
                 break;
             }
-            var emptyData = new byte[6];
-            byte[] newReceivedData = emptyData;
+            byte[] newReceivedData;
             if (ReceivedData_flag)
             {
                 if (ReceivedDataLen1 == 6)
@@ -908,8 +905,8 @@ namespace AS6X_V2._0
                     System.Threading.Thread.Sleep(5);
                 else
                     break;
-            }    var emptyData = new byte[16];
-            byte[] newReceivedData = emptyData;
+            }
+            byte[] newReceivedData;
             if (ReceivedData_flag)
             {
                 if (ReceivedDataLen1 == 16)
@@ -946,27 +943,27 @@ namespace AS6X_V2._0
         private void AS6X_Write_Function()
         {
             ReceivedDataLen2 = 4;
-            byte[] CMD_WriteFuncation = new byte[6];
+            byte[] CMD_WriteFunction = new byte[6];
             int temp;
             int J;
             temp = System.Convert.ToInt32(AS6X_IDSet.Value);
-            CMD_WriteFuncation[0] = 0xc0;
+            CMD_WriteFunction[0] = 0xc0;
             // Splits the address into high and low bytes: 4660 becomes 0x12, 0x34. Convert.ToByte
             // throws OverflowException if the high part exceeds 255.
-            CMD_WriteFuncation[1] = System.Convert.ToByte(temp / 256);
-            CMD_WriteFuncation[2] = System.Convert.ToByte(temp % 256);
+            CMD_WriteFunction[1] = System.Convert.ToByte(temp / 256);
+            CMD_WriteFunction[2] = System.Convert.ToByte(temp % 256);
             // Parity index goes to bits 7–6, baud rate to bits 5–3 and air rate to bits 2–0. %
             // binds before |, so only the air-rate index is reduced mod 256.
-            CMD_WriteFuncation[3] = System.Convert.ToByte((AS6X_ParitySet.SelectedIndex << 6 | AS6X_BaudRateSet.SelectedIndex << 3 | AS6X_RateSet.SelectedIndex) % 256);
-            CMD_WriteFuncation[4] = System.Convert.ToByte((AS6X_ChannelSet.Value) % 256);
+            CMD_WriteFunction[3] = System.Convert.ToByte((AS6X_ParitySet.SelectedIndex << 6 | AS6X_BaudRateSet.SelectedIndex << 3 | AS6X_RateSet.SelectedIndex) % 256);
+            CMD_WriteFunction[4] = System.Convert.ToByte((AS6X_ChannelSet.Value) % 256);
             // Bit 6 (0x40) is always set in byte 5. Power goes to bits 1–0 and response time to
             // bits 5–3. P2P and FEC are ORed in next, so they can only be set here, never cleared
             // from a previous value.
-            CMD_WriteFuncation[5] = System.Convert.ToByte(AS6X_ResponseTimeSet.SelectedIndex << 3 | AS6X_PowerSet.SelectedIndex % 256 | 0x40);
+            CMD_WriteFunction[5] = System.Convert.ToByte(AS6X_ResponseTimeSet.SelectedIndex << 3 | AS6X_PowerSet.SelectedIndex % 256 | 0x40);
             if (AS6X_P2P_On.Checked)
-                CMD_WriteFuncation[5] = System.Convert.ToByte(CMD_WriteFuncation[5] | 0x80);
+                CMD_WriteFunction[5] = System.Convert.ToByte(CMD_WriteFunction[5] | 0x80);
             if (AS6X_FEC_On.Checked)
-                CMD_WriteFuncation[5] = System.Convert.ToByte(CMD_WriteFuncation[5] | 0x04);
+                CMD_WriteFunction[5] = System.Convert.ToByte(CMD_WriteFunction[5] | 0x04);
             for (J = 0; J < 200; J++)
             {
                 if (serialPort1_Busy)
@@ -975,7 +972,7 @@ namespace AS6X_V2._0
                     break;
             }
             ReceivedData_flag = false;
-            DataWrite(CMD_WriteFuncation);
+            DataWrite(CMD_WriteFunction);
             for (J = 0; J < 100; J++)
             {
                 if (!ReceivedData_flag)
@@ -983,8 +980,7 @@ namespace AS6X_V2._0
                 else
                     break;
             }
-            var emptyData = new byte[4];
-            byte[] newReceivedData = emptyData;
+            byte[] newReceivedData;
             if (ReceivedData_flag)
             {
                 if (ReceivedDataLen1 == 4)
@@ -997,7 +993,7 @@ namespace AS6X_V2._0
                         // block the module accepted.
                         for (J = 0; J < 6; J++)
                         {
-                            SendString = SendString + CMD_WriteFuncation[J].ToString("X2") + " ";
+                            SendString = SendString + CMD_WriteFunction[J].ToString("X2") + " ";
                         }
                     
                         Param.Text = SendString;
@@ -1018,31 +1014,31 @@ namespace AS6X_V2._0
         /// reply starting "OK". A field that is not a hex byte (00 to FF) sets write_error before
         /// anything is sent.
         /// </summary>
-        private void AS6X_WriestAES_Key()
+        private void AS6X_WriteAES_Key()
         {
             ReceivedDataLen2 = 4;
             //for AES ENCRYPTION
-            byte[] CMD_WriteFuncation = new byte[17];
+            byte[] CMD_WriteAES = new byte[17];
             int J;
-            CMD_WriteFuncation[0] = 0xc6;
+            CMD_WriteAES[0] = 0xc6;
             try
             {
-                CMD_WriteFuncation[1] = System.Convert.ToByte(AS6X_AES0.Text,16);
-                CMD_WriteFuncation[2] = System.Convert.ToByte(AS6X_AES1.Text,16);
-                CMD_WriteFuncation[3] = System.Convert.ToByte(AS6X_AES2.Text,16);
-                CMD_WriteFuncation[4] = System.Convert.ToByte(AS6X_AES3.Text,16);
-                CMD_WriteFuncation[5] = System.Convert.ToByte(AS6X_AES4.Text,16);
-                CMD_WriteFuncation[6] = System.Convert.ToByte(AS6X_AES5.Text,16);
-                CMD_WriteFuncation[7] = System.Convert.ToByte(AS6X_AES6.Text,16);
-                CMD_WriteFuncation[8] = System.Convert.ToByte(AS6X_AES7.Text,16);
-                CMD_WriteFuncation[9] = System.Convert.ToByte(AS6X_AES8.Text,16);
-                CMD_WriteFuncation[10] = System.Convert.ToByte(AS6X_AES9.Text,16);
-                CMD_WriteFuncation[11] = System.Convert.ToByte(AS6X_AES10.Text,16);
-                CMD_WriteFuncation[12] = System.Convert.ToByte(AS6X_AES11.Text,16);
-                CMD_WriteFuncation[13] = System.Convert.ToByte(AS6X_AES12.Text,16);
-                CMD_WriteFuncation[14] = System.Convert.ToByte(AS6X_AES13.Text,16);
-                CMD_WriteFuncation[15] = System.Convert.ToByte(AS6X_AES14.Text,16);
-                CMD_WriteFuncation[16] = System.Convert.ToByte(AS6X_AES15.Text,16);
+                CMD_WriteAES[1] = System.Convert.ToByte(AS6X_AES0.Text,16);
+                CMD_WriteAES[2] = System.Convert.ToByte(AS6X_AES1.Text,16);
+                CMD_WriteAES[3] = System.Convert.ToByte(AS6X_AES2.Text,16);
+                CMD_WriteAES[4] = System.Convert.ToByte(AS6X_AES3.Text,16);
+                CMD_WriteAES[5] = System.Convert.ToByte(AS6X_AES4.Text,16);
+                CMD_WriteAES[6] = System.Convert.ToByte(AS6X_AES5.Text,16);
+                CMD_WriteAES[7] = System.Convert.ToByte(AS6X_AES6.Text,16);
+                CMD_WriteAES[8] = System.Convert.ToByte(AS6X_AES7.Text,16);
+                CMD_WriteAES[9] = System.Convert.ToByte(AS6X_AES8.Text,16);
+                CMD_WriteAES[10] = System.Convert.ToByte(AS6X_AES9.Text,16);
+                CMD_WriteAES[11] = System.Convert.ToByte(AS6X_AES10.Text,16);
+                CMD_WriteAES[12] = System.Convert.ToByte(AS6X_AES11.Text,16);
+                CMD_WriteAES[13] = System.Convert.ToByte(AS6X_AES12.Text,16);
+                CMD_WriteAES[14] = System.Convert.ToByte(AS6X_AES13.Text,16);
+                CMD_WriteAES[15] = System.Convert.ToByte(AS6X_AES14.Text,16);
+                CMD_WriteAES[16] = System.Convert.ToByte(AS6X_AES15.Text,16);
             }
             catch
             {
@@ -1057,7 +1053,7 @@ namespace AS6X_V2._0
                     break;
             }
             ReceivedData_flag = false;
-            DataWrite(CMD_WriteFuncation);
+            DataWrite(CMD_WriteAES);
             for (J = 0; J < 100; J++)
             {
                 if (!ReceivedData_flag)
@@ -1065,8 +1061,7 @@ namespace AS6X_V2._0
                 else
                     break;
             }
-            var emptyData = new byte[4];
-            byte[] newReceivedData = emptyData;
+            byte[] newReceivedData;
             if (ReceivedData_flag)
             {
                 if (ReceivedDataLen1 == 4)
@@ -1128,8 +1123,7 @@ namespace AS6X_V2._0
                 else
                     break;
             }
-            var emptyData = new byte[21];
-            byte[] newReceivedData = emptyData;
+            byte[] newReceivedData;
             if (ReceivedData_flag)
             {
                 if (ReceivedDataLen1 == 4)

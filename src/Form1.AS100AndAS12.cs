@@ -422,7 +422,7 @@ namespace AS6X_V2._0
             // unknown-model branch and reports an error.
             Modelstring = "";
             Modelstring1 = "";
-            Verionstring = "";
+            Versionstring = "";
             AS12_Read_Version();
             // The sleep allows time for the reply to finish arriving. Each byte takes 11 bit
             // times. At 9600 baud with an 18-byte reply this is 18*11*1000/9600 = 20 ms, plus
@@ -437,13 +437,13 @@ namespace AS6X_V2._0
                 if(CN.Checked)
                 {
                     M_Info1.Text = "模块型号：" + Modelstring;
-                    M_Info2.Text = "固件版本：" + Verionstring;
+                    M_Info2.Text = "固件版本：" + Versionstring;
                     AS12_Introduction.Text = AS12_T10CN;
                 }
                 else
                 {
                     M_Info1.Text = "Model Name：" + Modelstring;
-                    M_Info2.Text = "Firmware Ver：" + Verionstring;
+                    M_Info2.Text = "Firmware Ver：" + Versionstring;
                     AS12_Introduction.Text = AS12_T10EN;
                 }
             }
@@ -454,13 +454,13 @@ namespace AS6X_V2._0
                 if (CN.Checked)
                 {
                     M_Info1.Text = "模块型号：" + Modelstring;
-                    M_Info2.Text = "固件版本：" + Verionstring;
+                    M_Info2.Text = "固件版本：" + Versionstring;
                     AS12_Introduction.Text = AS17_T20CN;
                 }
                 else
                 {
                     M_Info1.Text = "Model Name：" + Modelstring;
-                    M_Info2.Text = "Firmware Ver：" + Verionstring;
+                    M_Info2.Text = "Firmware Ver：" + Versionstring;
                     AS12_Introduction.Text = AS17_T20EN;
                 }
             }
@@ -471,13 +471,13 @@ namespace AS6X_V2._0
                 if (CN.Checked)
                 {
                     M_Info1.Text = "模块型号：" + Modelstring;
-                    M_Info2.Text = "固件版本：" + Verionstring;
+                    M_Info2.Text = "固件版本：" + Versionstring;
                     AS12_Introduction.Text = AS17_T27CN;
                 }
                 else
                 {
                     M_Info1.Text = "Model Name：" + Modelstring;
-                    M_Info2.Text = "Firmware Ver：" + Verionstring;
+                    M_Info2.Text = "Firmware Ver：" + Versionstring;
                     AS12_Introduction.Text = AS17_T27EN;
                 }
             }
@@ -578,9 +578,9 @@ namespace AS6X_V2._0
                         // the first 16 of the 18 characters.
                         for (int j = 0; j <= c.Length - 3; j++)  //转换固件版本
                         {
-                            // Verionstring is appended to, not assigned, so the caller must clear
+                            // Versionstring is appended to, not assigned, so the caller must clear
                             // it before each read.
-                            Verionstring = Verionstring + c[j];
+                            Versionstring = Versionstring + c[j];
                         }
                         // The model name takes the first 11 characters, for example "AS12T10-26M".
                         for (int j = 0; j <= c.Length - 8; j++)  //获取型号

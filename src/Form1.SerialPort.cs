@@ -147,13 +147,11 @@ namespace AS6X_V2._0
         /// </summary>
         private void PortNameAdd()
         {
-            string tempstr;
             PortName.Items.Clear();     //下拉菜单清空
              foreach (string str in SerialPort.GetPortNames())      //GetPortNames()获取本机可用端口
              {
-                tempstr = str;
                 try {
-                    PortName.Items.Add(tempstr);
+                    PortName.Items.Add(str);
                 }catch { 
                     S_Info.ForeColor = System.Drawing.Color.FromArgb(255,0,0);
                     if(CN.Checked)
@@ -258,7 +256,7 @@ namespace AS6X_V2._0
         /// Sends a buffer only while the port is open. If it is closed, nothing is sent and no
         /// error is raised.
         /// </summary>
-        private void DataWrite(byte[] DateWriteBuffer)
+        private void DataWrite(byte[] DataWriteBuffer)
         {
             if (serialPort1.IsOpen)
             {
@@ -276,7 +274,7 @@ namespace AS6X_V2._0
                  // Set before writing, and cleared by the receive handler once the reply has been
                  // read. Without a reply, the next write waits out the full second.
                  serialPort1_Busy = true;          
-                 serialPort1.Write(DateWriteBuffer, 0, DateWriteBuffer.Length);  
+                 serialPort1.Write(DataWriteBuffer, 0, DataWriteBuffer.Length);  
             }        
         }
         //串口关闭处理       
@@ -364,10 +362,10 @@ namespace AS6X_V2._0
         {
             // Taken before the rescan, because PortNameAdd clears the items and loses the
             // selection.
-            int inTmep = PortName.SelectedIndex;
+            int inTemp = PortName.SelectedIndex;
             PortNameAdd();
-            if (PortName.Items.Count > inTmep)
-                PortName.SelectedIndex = inTmep;
+            if (PortName.Items.Count > inTemp)
+                PortName.SelectedIndex = inTemp;
             else
             {
                 if (PortName.Items.Count > 0)

@@ -36,7 +36,7 @@ namespace AS6X_V2._0
         /// Null until a module has answered with its version. Check for null before comparing it or
         /// showing it.
         /// </summary>
-        private string Verionstring = null;         //模块版本      
+        private string Versionstring = null;         //模块版本      
         /// <summary>
         /// Null until a model has been read from the module. Keep the null check wherever the model
         /// text picks a description string.
