@@ -21,8 +21,8 @@ namespace AS6X_V2._0
             ReceivedDataLen2 = 13;
             byte[] AS100_WritePower = new byte[13] { 0xAF, 0xAF, 0x00, 0x00, 0xAF, 0x80, 0x13, 0x02, 0x00, 0x00, 0x01, 0x0d, 0x0a };
             // Power levels on the module start at 1, so the list index is shifted up by one.
-            byte num1 = Convert.ToByte((AS100_PowerSet.SelectedIndex) + 0x01);
-            AS100_WritePower[8] = num1;
+            byte Power = Convert.ToByte(AS100_PowerSet.SelectedIndex + 0x01);
+            AS100_WritePower[8] = Power;
             // The checksum is the sum of bytes 0 to 9, mod 256. With power index 0, byte 8 is
             // 0x01, the sum is 0x2A3 and the checksum is 0xA3.
             int check = (AS100_WritePower[0] + AS100_WritePower[1] + AS100_WritePower[2] + AS100_WritePower[3] + AS100_WritePower[4] + AS100_WritePower[5] + AS100_WritePower[6] + AS100_WritePower[7] + AS100_WritePower[8] + AS100_WritePower[9]) % 256;
@@ -44,24 +44,24 @@ namespace AS6X_V2._0
                 else break;
             }
             //Read data from ReceivedData1，and process
-            byte[] Param = new byte[13];
+            byte[] Answer;
             // Any failure here sets write_error. Nothing in this method clears it, so a caller can
             // run several writes and check the flag once at the end.
             if (ReceivedData_flag == true)
             {
                 if (ReceivedDataLen1 == 13)
                 {
-                    // This assigns the array reference, so Param and ReceivedData1 are the same
+                    // This assigns the array reference, so Answer and ReceivedData1 are the same
                     // buffer.
-                    Param = ReceivedData1;
+                    Answer = ReceivedData1;
                     ReceivedData_flag = false;
-                    if (Param[0] == 0xAF && Param[1] == 0xAF)
+                    if (Answer[0] == 0xAF && Answer[1] == 0xAF)
                     {
-                        //caculate check sum
-                        byte num2 = Convert.ToByte((Param[0] + Param[1] + Param[2] + Param[3] + Param[4] + Param[5] + Param[6] + Param[7] + Param[8] + Param[9]) % 256);
+                        //calculate check sum
+                        byte TempSum = Convert.ToByte((Answer[0] + Answer[1] + Answer[2] + Answer[3] + Answer[4] + Answer[5] + Answer[6] + Answer[7] + Answer[8] + Answer[9]) % 256);
                         // Bytes 0 to 9 of the reply are checked against byte 10 with the same
                         // sum-mod-256 rule used for sending.
-                        if (num2 == Param[10] )
+                        if (TempSum == Answer[10])
                         {
                         }
                         else
@@ -89,22 +89,22 @@ namespace AS6X_V2._0
         {
             ReceivedDataLen2 = 13;
             byte[] AS100_WriteID = new byte[13] { 0xAF, 0xAF, 0x00, 0x00, 0xAF, 0x80, 0x0C, 0x02, 0x00, 0x01, 0x9c, 0x0d, 0x0a };
-            int num1;
+            int ID;
             // An empty box is treated as ID 0, and the box is filled with "0" so the screen
             // matches what is sent.
             if (AS100_IDSet.Text == "")
             {
-                num1 = 0;
+                ID = 0;
                 AS100_IDSet.Text = "0";
             }
             else
-                num1 = Convert.ToInt32(AS100_IDSet.Value);
+                ID = Convert.ToInt32(AS100_IDSet.Value);
             // The ID is sent high byte first. For example, 4660 becomes 0x12 then 0x34.
             // Convert.ToByte throws an OverflowException for IDs above 65535 or below 0.
-            byte num2 = Convert.ToByte(num1 / 256);
-            byte num3 = Convert.ToByte(num1 % 256);
-            AS100_WriteID[8] = num2;
-            AS100_WriteID[9] = num3;
+            byte ID_High = Convert.ToByte(ID / 256);
+            byte ID_Low = Convert.ToByte(ID % 256);
+            AS100_WriteID[8] = ID_High;
+            AS100_WriteID[9] = ID_Low;
             // The checksum covers bytes 0 to 9, with the two ID bytes in 8 and 9.
             int check = (AS100_WriteID[0] + AS100_WriteID[1] + AS100_WriteID[2] + AS100_WriteID[3] + AS100_WriteID[4] + AS100_WriteID[5] + AS100_WriteID[6] + AS100_WriteID[7] + AS100_WriteID[8] + AS100_WriteID[9]) % 256;
             AS100_WriteID[10] = Convert.ToByte(check);
@@ -123,18 +123,18 @@ namespace AS6X_V2._0
                 else break;
             }
             //Read data from ReceivedData1，and process
-            byte[] Param = new byte[13];
+            byte[] Answer;
             if (ReceivedData_flag == true)
             {
                 if (ReceivedDataLen1 == 13)
                 {
-                    Param = ReceivedData1;
+                    Answer = ReceivedData1;
                     ReceivedData_flag = false;
-                    if (Param[0] == 0xAF && Param[1] == 0xAF)
+                    if (Answer[0] == 0xAF && Answer[1] == 0xAF)
                     {
-                        //caculate check sum
-                        byte num4 = Convert.ToByte((Param[0] + Param[1] + Param[2] + Param[3] + Param[4] + Param[5] + Param[6] + Param[7] + Param[8] + Param[9]) % 256);
-                        if (num4 == Param[10])
+                        //calculate check sum
+                        byte TempSum = Convert.ToByte((Answer[0] + Answer[1] + Answer[2] + Answer[3] + Answer[4] + Answer[5] + Answer[6] + Answer[7] + Answer[8] + Answer[9]) % 256);
+                        if (TempSum == Answer[10])
                         { }
                         else
                         {
@@ -199,40 +199,40 @@ namespace AS6X_V2._0
             ReceivedDataLen2 = 15;
             // The probe expects a 15-byte reply that starts with 0xAF 0xAF. No checksum is checked
             // during the search.
-            byte[] tss2 = new byte[13] { 0xAF, 0xAF, 0x00, 0x00, 0xAF, 0x80, 0x00, 0x02, 0x00, 0x00, 0x8F, 0x0d, 0x0a };//搜索波特率检查
+            byte[] Search_Data_Frame = new byte[13] { 0xAF, 0xAF, 0x00, 0x00, 0xAF, 0x80, 0x00, 0x02, 0x00, 0x00, 0x8F, 0x0d, 0x0a };//搜索波特率检查
             // Every baud rate is tried with every parity in list order. Each try can wait up to 1
             // s, so the worst case is roughly the number of baud items times the number of parity
             // items, in seconds.
-            for (int num1 = 0; num1 < BaudRate.Items.Count; num1++)//遍历波特率
+            for (int BaudIndex = 0; BaudIndex < BaudRate.Items.Count; BaudIndex++)//遍历波特率
             {
-                for (int num2 = 0; num2 < Parity.Items.Count; num2++)//遍历校验位
+                for (int ParityIndex = 0; ParityIndex < Parity.Items.Count; ParityIndex++)//遍历校验位
                 {
                     // The port is closed before the combo boxes change, and reopened afterwards,
                     // so that each try runs with the newly selected settings.
                     Close_serialPort();
-                    BaudRate.SelectedIndex = num1;
-                    Parity.SelectedIndex = num2;
+                    BaudRate.SelectedIndex = BaudIndex;
+                    Parity.SelectedIndex = ParityIndex;
                     Open_serialPort();
                     S_Info.ForeColor = Color.FromArgb(0, 255, 0);
                     if (CN.Checked) S_Info.Text = "正在搜索串口:" + serialPort1.PortName + "," + serialPort1.BaudRate.ToString() + ",8," + serialPort1.Parity.ToString() + ",1";
                     else S_Info.Text = "Searching serialPort:" + serialPort1.PortName + "," + serialPort1.BaudRate.ToString() + ",8," + serialPort1.Parity.ToString() + ",1";
                     S_Info.Update();
                     ReceivedData_flag = false;
-                    DataWrite(tss2);
+                    DataWrite(Search_Data_Frame);
                     for (int NUM = 0; NUM < 200; NUM++)//wait until receiving the package,200*5ms=1s timeout
                     {
                         if (ReceivedData_flag == false) System.Threading.Thread.Sleep(5);
                         else break;
                     }
                     //Read data from ReceivedData1，and process
-                    byte[] Param = new byte[15];
+                    byte[] Answer;
                     if (ReceivedData_flag == true)
                     {
                         if (ReceivedDataLen1 == 15)
                         {
-                            Param = ReceivedData1;
+                            Answer = ReceivedData1;
                             ReceivedData_flag = false;
-                            if (Param[0] == 0xAF && Param[1] == 0xAF)
+                            if (Answer[0] == 0xAF && Answer[1] == 0xAF)
                             {
                                 AS100_search_flag = true;
                                 // Returning on the first hit leaves the port open with the
@@ -563,17 +563,17 @@ namespace AS6X_V2._0
                 else break;
             }
             //Read data from ReceivedData1，and process
-            byte[] Param = new byte[18];
+            byte[] Answer;
             if (ReceivedData_flag == true)
             {
                 if (ReceivedDataLen1 == 18)
                 {
-                    Param = ReceivedData1;
+                    Answer = ReceivedData1;
                     // The reply must start with ASCII 'A' 'S' before it is decoded as text.
-                    if (Param[0] == 0x41 && Param[1] == 0x53)//As开头
+                    if (Answer[0] == 0x41 && Answer[1] == 0x53)//As开头
                     {
                         ASCIIEncoding asciiEncoding = new ASCIIEncoding();  //ASC码转换成字符串
-                        char[] c = asciiEncoding.GetChars(Param);
+                        char[] c = asciiEncoding.GetChars(Answer);
                         // The loop bound c.Length - 3 is inclusive, so the version string takes
                         // the first 16 of the 18 characters.
                         for (int j = 0; j <= c.Length - 3; j++)  //转换固件版本
@@ -656,12 +656,12 @@ namespace AS6X_V2._0
                 else break;
             }
             //Read data from ReceivedData1，and process
-            byte[] Answer = new byte[6];
+            byte[] Answer;
             if (ReceivedData_flag == true)
             {
                 if (ReceivedDataLen1 == 6)
                 {
-                    Answer = this.ReceivedData1;
+                    Answer = ReceivedData1;
                     if (Answer[0] == 0xC0)
                     {
                         // Bytes 1 and 2 hold the ID, high byte first. For example, 0x12 0x34 gives
@@ -744,12 +744,12 @@ namespace AS6X_V2._0
 
             }
             //Read data from ReceivedData1，and process
-            byte[] Answer = new byte[4];
+            byte[] Answer;
             if (ReceivedData_flag == true)
             {
                 if (ReceivedDataLen1 == 4)
                 {
-                    Answer = this.ReceivedData1;
+                    Answer = ReceivedData1;
                     // A successful write is answered with a 4-byte reply that starts with ASCII
                     // "OK".
                     if (Answer[0] == 0x4F && Answer[1] == 0x4B)
@@ -869,13 +869,13 @@ namespace AS6X_V2._0
             // The probe is the version request. A module at the tried settings answers with its
             // 18-byte model text, which starts with "AS".
             byte[] Return_Ver = new byte[3] { 0xC3, 0xC3, 0xC3 };//读取型号和版本号
-            for (int num1 = 0; num1 < BaudRate.Items.Count; num1++)//遍历波特率
+            for (int BaudIndex = 0; BaudIndex < BaudRate.Items.Count; BaudIndex++)//遍历波特率
             {
-                for (int num2 = 0; num2 < Parity.Items.Count; num2++)//遍历校验位
+                for (int ParityIndex = 0; ParityIndex < Parity.Items.Count; ParityIndex++)//遍历校验位
                 {
                     Close_serialPort();
-                    BaudRate.SelectedIndex = num1;
-                    Parity.SelectedIndex = num2;
+                    BaudRate.SelectedIndex = BaudIndex;
+                    Parity.SelectedIndex = ParityIndex;
                     Open_serialPort();
                     S_Info.ForeColor = Color.FromArgb(0, 255, 0);
                     if (CN.Checked) S_Info.Text = "正在搜索串口:" + serialPort1.PortName + "," + serialPort1.BaudRate.ToString() + ",8," + serialPort1.Parity.ToString() + ",1";
@@ -889,14 +889,14 @@ namespace AS6X_V2._0
                         else break;
                     }
                     //Read data from ReceivedData1，and process
-                    byte[] Param = new byte[18];
+                    byte[] Answer;
                     if (ReceivedData_flag == true)
                     {
                         if (ReceivedDataLen1 == 18)
                         {
-                            Param = ReceivedData1;
+                            Answer = ReceivedData1;
                             ReceivedData_flag = false;
-                            if (Param[0] == 0x41 && Param[1] == 0x53)//As开头
+                            if (Answer[0] == 0x41 && Answer[1] == 0x53)//As开头
                             {
                                 AS12_search_flag = true;
                                 // The port stays open at the settings that answered.

@@ -706,7 +706,7 @@ namespace AS6X_V2._0
         {
             // 13 matches the fixed length of every reply frame in this exchange.
             ReceivedDataLen2 = 13;
-            byte[] xxxx = new byte[13];
+            byte[] Receive_Data_Frame;
 			// Every frame is 13 bytes. Bytes 0, 1 and 4 are 0xAF and byte 5 is 0x80. Byte 6
 			// selects the command and byte 7 is 0x02. Bytes 8 and 9 carry the payload, byte 10 is
 			// the checksum and the frame ends with CR LF.
@@ -739,23 +739,23 @@ namespace AS6X_V2._0
                 // Only a 13-byte reply is accepted. Any other length counts as an error.
                 if (ReceivedDataLen1 == 13)
                 {
-                    xxxx = ReceivedData1;
-                    if (xxxx[0] == 0xAF && xxxx[1] == 0xAF)
+                    Receive_Data_Frame = ReceivedData1;
+                    if (Receive_Data_Frame[0] == 0xAF && Receive_Data_Frame[1] == 0xAF)
                     {
                         // Same rule as on sending: the sum of bytes 0 to 9 modulo 256 must equal
                         // byte 10. A reply is accepted on its 0xAF 0xAF header, its length and
                         // this checksum alone. Its command byte is not compared with the one sent.
-                        byte TempSum = System.Convert.ToByte(((int)xxxx[0] + (int)xxxx[1] + (int)xxxx[2] + (int)xxxx[3] + (int)xxxx[4] + (int)xxxx[5] + (int)xxxx[6] + (int)xxxx[7] + (int)xxxx[8] + (int)xxxx[9]) % 256);
-                        if (TempSum == xxxx[10])
+                        byte TempSum = System.Convert.ToByte((Receive_Data_Frame[0] + Receive_Data_Frame[1] + Receive_Data_Frame[2] + Receive_Data_Frame[3] + Receive_Data_Frame[4] + Receive_Data_Frame[5] + Receive_Data_Frame[6] + Receive_Data_Frame[7] + Receive_Data_Frame[8] + Receive_Data_Frame[9]) % 256);
+                        if (TempSum == Receive_Data_Frame[10])
                         {
                             // The module numbers baud rates from 1 while the list starts at 0,
                             // hence the minus one. A byte of 0 gives -1, which clears the
                             // selection. A byte above 8 gives an index past the list, and ComboBox
                             // throws ArgumentOutOfRangeException.
-                            AS100_BaudRateSet.SelectedIndex = (int)xxxx[8] - 1;
+                            AS100_BaudRateSet.SelectedIndex = Receive_Data_Frame[8] - 1;
                             // Parity is sent and received as the zero-based list index: 0 None, 1
                             // Even, 2 Odd. A value above 2 makes ComboBox throw.
-                            AS100_ParitySet.SelectedIndex = (int)xxxx[9];
+                            AS100_ParitySet.SelectedIndex = Receive_Data_Frame[9];
                         }
                         else
                         {
@@ -783,7 +783,7 @@ namespace AS6X_V2._0
         private void AS100_ReadRF()
         {
             ReceivedDataLen2 = 13;
-            byte[] xxxx = new byte[13];
+            byte[] Receive_Data_Frame;
 			byte[] Send_Data_Frame = new byte[] { 0xaf, 0xaf, 0x00, 0x00, 0xaf, 0x80, 0x04, 0x02, 0x00, 0x00, 0x93, 0x0d, 0x0a };
 
             for (int i = 0; i < 200; i++)
@@ -806,13 +806,13 @@ namespace AS6X_V2._0
             {
                 if (ReceivedDataLen1 == 13)
                 {
-                    xxxx = ReceivedData1;
-                    if (xxxx[0] == 0xAF && xxxx[1] == 0xAF)
+                    Receive_Data_Frame = ReceivedData1;
+                    if (Receive_Data_Frame[0] == 0xAF && Receive_Data_Frame[1] == 0xAF)
                     {
-                        byte TempSum = System.Convert.ToByte(((int)xxxx[0] + (int)xxxx[1] + (int)xxxx[2] + (int)xxxx[3] + (int)xxxx[4] + (int)xxxx[5] + (int)xxxx[6] + (int)xxxx[7] + (int)xxxx[8] + (int)xxxx[9]) % 256);
-                        if (TempSum == xxxx[10])
+                        byte TempSum = System.Convert.ToByte((Receive_Data_Frame[0] + Receive_Data_Frame[1] + Receive_Data_Frame[2] + Receive_Data_Frame[3] + Receive_Data_Frame[4] + Receive_Data_Frame[5] + Receive_Data_Frame[6] + Receive_Data_Frame[7] + Receive_Data_Frame[8] + Receive_Data_Frame[9]) % 256);
+                        if (TempSum == Receive_Data_Frame[10])
                         {
-                            AS100_RateSet.SelectedIndex = (int)xxxx[8] - 1;
+                            AS100_RateSet.SelectedIndex = Receive_Data_Frame[8] - 1;
                         }
                         else
                         {
@@ -840,7 +840,7 @@ namespace AS6X_V2._0
         private void AS100_ReadChannel()
         {
             ReceivedDataLen2 = 13;
-            byte[] xxxx = new byte[13];
+            byte[] Receive_Data_Frame;
 			byte[] Send_Data_Frame = new byte[] { 0xaf, 0xaf, 0x00, 0x00, 0xaf, 0x80, 0x06, 0x02, 0x00, 0x00, 0x95, 0x0d, 0x0a };
 
             for (int i = 0; i < 200; i++)
@@ -863,17 +863,17 @@ namespace AS6X_V2._0
             {
                 if (ReceivedDataLen1 == 13)
                 {
-                    xxxx = ReceivedData1;
-                    if (xxxx[0] == 0xAF && xxxx[1] == 0xAF)
+                    Receive_Data_Frame = ReceivedData1;
+                    if (Receive_Data_Frame[0] == 0xAF && Receive_Data_Frame[1] == 0xAF)
                     {
-                        byte TempSum = System.Convert.ToByte(((int)xxxx[0] + (int)xxxx[1] + (int)xxxx[2] + (int)xxxx[3] + (int)xxxx[4] + (int)xxxx[5] + (int)xxxx[6] + (int)xxxx[7] + (int)xxxx[8] + (int)xxxx[9]) % 256);
-                        if (TempSum == xxxx[10])
+                        byte TempSum = System.Convert.ToByte((Receive_Data_Frame[0] + Receive_Data_Frame[1] + Receive_Data_Frame[2] + Receive_Data_Frame[3] + Receive_Data_Frame[4] + Receive_Data_Frame[5] + Receive_Data_Frame[6] + Receive_Data_Frame[7] + Receive_Data_Frame[8] + Receive_Data_Frame[9]) % 256);
+                        if (TempSum == Receive_Data_Frame[10])
                         {
                             // NumericUpDown throws ArgumentOutOfRangeException when the value lies
                             // outside its range. A channel above the Maximum of 32 set in
                             // AS100_Load therefore raises an exception here rather than setting
                             // read_error.
-                            AS100_ChannelSet.Value = (decimal)xxxx[8];
+                            AS100_ChannelSet.Value = Receive_Data_Frame[8];
                         }
                         else
                         {
@@ -901,7 +901,7 @@ namespace AS6X_V2._0
         private void AS100_ReadPower()
         {
             ReceivedDataLen2 = 13;
-            byte[] xxxx = new byte[13];
+            byte[] Receive_Data_Frame;
 			// Unlike the other read frames, this one carries a nonzero byte 8. Its checksum still
 			// follows the same rule: 681 % 256 = 169 = 0xA9.
 			byte[] Send_Data_Frame = new byte[] { 0xaf, 0xaf, 0x00, 0x00, 0xaf, 0x80, 0x13, 0x02, 0x07, 0x00, 0xa9, 0x0d, 0x0a };
@@ -929,15 +929,15 @@ namespace AS6X_V2._0
                     // Clearing the flag here has no effect on the checks below, since they read
                     // the received buffer directly.
                     ReceivedData_flag = false;
-                    xxxx = ReceivedData1;
-                    if (xxxx[0] == 0xAF && xxxx[1] == 0xAF)
+                    Receive_Data_Frame = ReceivedData1;
+                    if (Receive_Data_Frame[0] == 0xAF && Receive_Data_Frame[1] == 0xAF)
                     {
-                        byte TempSum = System.Convert.ToByte(((int)xxxx[0] + (int)xxxx[1] + (int)xxxx[2] + (int)xxxx[3] + (int)xxxx[4] + (int)xxxx[5] + (int)xxxx[6] + (int)xxxx[7] + (int)xxxx[8] + (int)xxxx[9]) % 256);
-                        if (TempSum == xxxx[10])
+                        byte TempSum = System.Convert.ToByte((Receive_Data_Frame[0] + Receive_Data_Frame[1] + Receive_Data_Frame[2] + Receive_Data_Frame[3] + Receive_Data_Frame[4] + Receive_Data_Frame[5] + Receive_Data_Frame[6] + Receive_Data_Frame[7] + Receive_Data_Frame[8] + Receive_Data_Frame[9]) % 256);
+                        if (TempSum == Receive_Data_Frame[10])
                         {
                             // Power is sent as index plus one. Index 0 ("2dBm") is 1 and index 6
                             // ("20dBm") is 7. A value of 8 or more makes ComboBox throw.
-                            AS100_PowerSet.SelectedIndex = (int)xxxx[8] - 1;
+                            AS100_PowerSet.SelectedIndex = Receive_Data_Frame[8] - 1;
                         }
                         else
                         {
@@ -965,7 +965,7 @@ namespace AS6X_V2._0
         private void AS100_ReadID()
         {
             ReceivedDataLen2 = 13;
-            byte[] xxxx = new byte[13];
+            byte[] Receive_Data_Frame;
 			byte[] Send_Data_Frame = new byte[] { 0xaf, 0xaf, 0x00, 0x00, 0xaf, 0x80, 0x0d, 0x02, 0x00, 0x00, 0x9c, 0x0d, 0x0a };
 
             for (int i = 0; i < 200; i++)
@@ -988,17 +988,17 @@ namespace AS6X_V2._0
             {
                 if (ReceivedDataLen1 == 13)
                 {
-                    xxxx = ReceivedData1;
-                    if (xxxx[0] == 0xAF && xxxx[1] == 0xAF)
+                    Receive_Data_Frame = ReceivedData1;
+                    if (Receive_Data_Frame[0] == 0xAF && Receive_Data_Frame[1] == 0xAF)
                     {
-                        byte TempSum = System.Convert.ToByte(((int)xxxx[0] + (int)xxxx[1] + (int)xxxx[2] + (int)xxxx[3] + (int)xxxx[4] + (int)xxxx[5] + (int)xxxx[6] + (int)xxxx[7] + (int)xxxx[8] + (int)xxxx[9]) % 256);
-                        if (TempSum == xxxx[10])
+                        byte TempSum = System.Convert.ToByte((Receive_Data_Frame[0] + Receive_Data_Frame[1] + Receive_Data_Frame[2] + Receive_Data_Frame[3] + Receive_Data_Frame[4] + Receive_Data_Frame[5] + Receive_Data_Frame[6] + Receive_Data_Frame[7] + Receive_Data_Frame[8] + Receive_Data_Frame[9]) % 256);
+                        if (TempSum == Receive_Data_Frame[10])
                         {
                             // The ID is big-endian across the two payload bytes. For example, 0x12
                             // and 0x34 give 0x12*256 + 0x34 = 4660. The largest value, 0xFFFF =
                             // 65535, matches the default set in AS100_Load.
-                            int ID = (int)xxxx[8] * 256 + (int)xxxx[9];
-                            AS100_IDSet.Value = (decimal)ID;
+                            int ID = Receive_Data_Frame[8] * 256 + Receive_Data_Frame[9];
+                            AS100_IDSet.Value = ID;
                         }
                         else
                         {
@@ -1034,7 +1034,7 @@ namespace AS6X_V2._0
 			
             // Index plus one gives the module's 1-based baud code; for example, index 3 ("9600")
             // is sent as 4. With no selection, -1 becomes 0.
-            byte Baud = System.Convert.ToByte((int)AS100_BaudRateSet.SelectedIndex + 1);
+            byte Baud = System.Convert.ToByte(AS100_BaudRateSet.SelectedIndex + 1);
             byte ParityByte = System.Convert.ToByte(AS100_ParitySet.SelectedIndex);
             Send_Data_Frame[8] = Baud;
             Send_Data_Frame[9] = ParityByte;
@@ -1061,18 +1061,17 @@ namespace AS6X_V2._0
                 else
                     break;
             }
-            byte[] yyyy = new byte[13];
+            byte[] Receive_Data_Frame;
             if (ReceivedData_flag == true)
             {
                 if (ReceivedDataLen1 == 13)
                 {
-                    // This takes the received buffer itself rather than a copy, so the array
-                    // allocated above goes unused.
-                    yyyy = ReceivedData1;
-                    if (yyyy[0] == 0xaf && yyyy[1] == 0xAF)
+                    // This takes the received buffer itself rather than a copy.
+                    Receive_Data_Frame = ReceivedData1;
+                    if (Receive_Data_Frame[0] == 0xaf && Receive_Data_Frame[1] == 0xAF)
                     {
-                        byte TempSum1 = System.Convert.ToByte(((int)yyyy[0] + (int)yyyy[1] + (int)yyyy[2] + (int)yyyy[3] + (int)yyyy[4] + (int)yyyy[5] + (int)yyyy[6] + (int)yyyy[7] + (int)yyyy[8] + (int)yyyy[9]) % 256);
-                        if (TempSum1 == yyyy[10])
+                        byte TempSum1 = System.Convert.ToByte((Receive_Data_Frame[0] + Receive_Data_Frame[1] + Receive_Data_Frame[2] + Receive_Data_Frame[3] + Receive_Data_Frame[4] + Receive_Data_Frame[5] + Receive_Data_Frame[6] + Receive_Data_Frame[7] + Receive_Data_Frame[8] + Receive_Data_Frame[9]) % 256);
+                        if (TempSum1 == Receive_Data_Frame[10])
                         {
                             // The port is reopened only after the module has confirmed the frame.
                             // Its baud rate and parity are copied from the chosen items, so the
@@ -1110,7 +1109,7 @@ namespace AS6X_V2._0
 			
             // Index plus one gives the 1-based RF rate code; index 3 is sent as 4. Reading it back
             // subtracts one again.
-            byte RF_Rate = System.Convert.ToByte((int)AS100_RateSet.SelectedIndex + 1);
+            byte RF_Rate = System.Convert.ToByte(AS100_RateSet.SelectedIndex + 1);
             Send_Data_Frame[8] = RF_Rate;
             // Bytes 8 and 9 change the total, so the checksum is recomputed here instead of using
             // the template's byte 10.
@@ -1132,18 +1131,18 @@ namespace AS6X_V2._0
                 else
                     break;
             }
-            byte[] yyyy = new byte[13];
+            byte[] Receive_Data_Frame;
             if (ReceivedData_flag == true)
             {
                 if (ReceivedDataLen1 == 13)
                 {
-                    yyyy = ReceivedData1;
-                    if (yyyy[0] == 0xaf && yyyy[1] == 0xAF)
+                    Receive_Data_Frame = ReceivedData1;
+                    if (Receive_Data_Frame[0] == 0xaf && Receive_Data_Frame[1] == 0xAF)
                     {
-                        byte TempSum1 = System.Convert.ToByte(((int)yyyy[0] + (int)yyyy[1] + (int)yyyy[2] + (int)yyyy[3] + (int)yyyy[4] + (int)yyyy[5] + (int)yyyy[6] + (int)yyyy[7] + (int)yyyy[8] + (int)yyyy[9]) % 256);
+                        byte TempSum1 = System.Convert.ToByte((Receive_Data_Frame[0] + Receive_Data_Frame[1] + Receive_Data_Frame[2] + Receive_Data_Frame[3] + Receive_Data_Frame[4] + Receive_Data_Frame[5] + Receive_Data_Frame[6] + Receive_Data_Frame[7] + Receive_Data_Frame[8] + Receive_Data_Frame[9]) % 256);
                         // A confirmed write needs no further action. Only a failed check sets
                         // write_error.
-                        if (TempSum1 == yyyy[10])
+                        if (TempSum1 == Receive_Data_Frame[10])
                         {
                         }
                         else
@@ -1194,17 +1193,17 @@ namespace AS6X_V2._0
                 else
                     break;
             }
-            byte[] yyyy = new byte[13];
+            byte[] Receive_Data_Frame;
             if (ReceivedData_flag == true)
             {
                 if (ReceivedDataLen1 == 13)
                 {
-                    yyyy = ReceivedData1;
+                    Receive_Data_Frame = ReceivedData1;
                     ReceivedData_flag = false;
-                    if (yyyy[0] == 0xaf && yyyy[1] == 0xAF)
+                    if (Receive_Data_Frame[0] == 0xaf && Receive_Data_Frame[1] == 0xAF)
                     {
-                        byte TempSum1 = System.Convert.ToByte(((int)yyyy[0] + (int)yyyy[1] + (int)yyyy[2] + (int)yyyy[3] + (int)yyyy[4] + (int)yyyy[5] + (int)yyyy[6] + (int)yyyy[7] + (int)yyyy[8] + (int)yyyy[9]) % 256);
-                        if (TempSum1 == yyyy[10])
+                        byte TempSum1 = System.Convert.ToByte((Receive_Data_Frame[0] + Receive_Data_Frame[1] + Receive_Data_Frame[2] + Receive_Data_Frame[3] + Receive_Data_Frame[4] + Receive_Data_Frame[5] + Receive_Data_Frame[6] + Receive_Data_Frame[7] + Receive_Data_Frame[8] + Receive_Data_Frame[9]) % 256);
+                        if (TempSum1 == Receive_Data_Frame[10])
                         {
                         }
                         else
