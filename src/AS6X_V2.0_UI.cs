@@ -191,29 +191,29 @@ namespace AS6X_V2._0
             S_Info.Update();
             read_error = false;
             Modelstring = "";
-            Modelstring1 = "";
+            ModelstringNoVersion = "";
             Versionstring = "";
-            // Model and version must be read first, because Modelstring1 picks the model-specific
+            // Model and version must be read first, because ModelstringNoVersion picks the model-specific
             // load and read path below. read_error is cleared above so that any failing step from
             // here on marks the whole read as failed.
             AS6X_ReadModel();
             // Waits for the reply to arrive before the next command. The first term is the
-            // transfer time of ReceivedDataLen2 bytes at 11 bits each (start, 8 data, parity,
+            // transfer time of ExpectedDataLen bytes at 11 bits each (start, 8 data, parity,
             // stop). The second term adds slack that grows with the baud rate. All of it is
             // integer arithmetic: at 9600 baud with 40 bytes, 40*11*1000/9600 = 45 ms plus
-            // 9600/1200 = 8 ms gives 53 ms. ReceivedDataLen2 is whatever the last command set, so
+            // 9600/1200 = 8 ms gives 53 ms. ExpectedDataLen is whatever the last command set, so
             // this wait depends on the call just before it.
-            System.Threading.Thread.Sleep(ReceivedDataLen2 * 11 * 1000 / BaudrateNUM1 + BaudrateNUM1 / 1200); //等待数据返回
+            System.Threading.Thread.Sleep(ExpectedDataLen * 11 * 1000 / BaudrateNUM + BaudrateNUM / 1200); //等待数据返回
             AS6X_ReadVersion();
-            System.Threading.Thread.Sleep(ReceivedDataLen2 * 11 * 1000 / BaudrateNUM1 + BaudrateNUM1 / 1200); //等待数据返回
-            // Matching is exact against Modelstring1, which is the model reply with its last 7
+            System.Threading.Thread.Sleep(ExpectedDataLen * 11 * 1000 / BaudrateNUM + BaudrateNUM / 1200); //等待数据返回
+            // Matching is exact against ModelstringNoVersion, which is the model reply with its last 7
             // characters removed. An unlisted name falls through to the final else and counts as a
             // read error.
-            if (Modelstring1 == "AS50-T20")
+            if (ModelstringNoVersion == "AS50-T20")
             {
                 AS50T20_Load();
                 AS6X_Read_Function();
-                System.Threading.Thread.Sleep(ReceivedDataLen2 * 11 * 1000 / BaudrateNUM1 + BaudrateNUM1 / 1200); //等待数据返回
+                System.Threading.Thread.Sleep(ExpectedDataLen * 11 * 1000 / BaudrateNUM + BaudrateNUM / 1200); //等待数据返回
                 AS6X_ReadAES_Key();
                 if (CN.Checked)
                 {
@@ -228,11 +228,11 @@ namespace AS6X_V2._0
                     AS6X_Introduction.Text = AS50T20EN;
                 }
             }
-            else if ((Modelstring1 == "AS50-T27"))
+            else if ((ModelstringNoVersion == "AS50-T27"))
             {
                 AS50T27_Load();
                 AS6X_Read_Function();
-                System.Threading.Thread.Sleep(ReceivedDataLen2 * 11 * 1000 / BaudrateNUM1 + BaudrateNUM1 / 1200); //等待数据返回
+                System.Threading.Thread.Sleep(ExpectedDataLen * 11 * 1000 / BaudrateNUM + BaudrateNUM / 1200); //等待数据返回
                 AS6X_ReadAES_Key();
                 if (CN.Checked)
                 {
@@ -247,11 +247,11 @@ namespace AS6X_V2._0
                     AS6X_Introduction.Text = AS50T27EN;
                 }
             }
-            else if ((Modelstring1 == "HT50-T27"))
+            else if ((ModelstringNoVersion == "HT50-T27"))
             {
                 AS50T27_Load();
                 AS6X_Read_Function();
-                System.Threading.Thread.Sleep(ReceivedDataLen2 * 11 * 1000 / BaudrateNUM1 + BaudrateNUM1 / 1200); //等待数据返回
+                System.Threading.Thread.Sleep(ExpectedDataLen * 11 * 1000 / BaudrateNUM + BaudrateNUM / 1200); //等待数据返回
                 AS6X_ReadAES_Key();
                 if (CN.Checked)
                 {
@@ -266,11 +266,11 @@ namespace AS6X_V2._0
                     AS6X_Introduction.Text = HT50T27EN;
                 }
             }
-            else if ((Modelstring1 == "AS60-T20"))
+            else if ((ModelstringNoVersion == "AS60-T20"))
             {
                 AS60T20_Load();
                 AS6X_Read_Function();
-                System.Threading.Thread.Sleep(ReceivedDataLen2 * 11 * 1000 / BaudrateNUM1 + BaudrateNUM1 / 1200); //等待数据返回
+                System.Threading.Thread.Sleep(ExpectedDataLen * 11 * 1000 / BaudrateNUM + BaudrateNUM / 1200); //等待数据返回
                 AS6X_ReadAES_Key();
                 if (CN.Checked)
                 {
@@ -285,11 +285,11 @@ namespace AS6X_V2._0
                     AS6X_Introduction.Text = AS60T20EN;
                 }
             }
-            else if ((Modelstring1 == "AS60-T27"))
+            else if ((ModelstringNoVersion == "AS60-T27"))
             {
                 AS60T27_Load();
                 AS6X_Read_Function();
-                System.Threading.Thread.Sleep(ReceivedDataLen2 * 11 * 1000 / BaudrateNUM1 + BaudrateNUM1 / 1200); //等待数据返回
+                System.Threading.Thread.Sleep(ExpectedDataLen * 11 * 1000 / BaudrateNUM + BaudrateNUM / 1200); //等待数据返回
                 AS6X_ReadAES_Key();
                 if (CN.Checked)
                 {
@@ -304,11 +304,11 @@ namespace AS6X_V2._0
                     AS6X_Introduction.Text = AS60T27EN;
                 }
             }
-            else if ((Modelstring1 == "AS61-T17"))
+            else if ((ModelstringNoVersion == "AS61-T17"))
             {
                 AS61T17_Load();
                 AS6X_Read_Function();
-                System.Threading.Thread.Sleep(ReceivedDataLen2 * 11 * 1000 / BaudrateNUM1 + BaudrateNUM1 / 1200); //等待数据返回
+                System.Threading.Thread.Sleep(ExpectedDataLen * 11 * 1000 / BaudrateNUM + BaudrateNUM / 1200); //等待数据返回
                 AS6X_ReadAES_Key();
                 if (CN.Checked)
                 {
@@ -323,11 +323,11 @@ namespace AS6X_V2._0
                     AS6X_Introduction.Text = AS61T17EN;
                 }
             }
-            else if ((Modelstring1 == "AS61-T27"))
+            else if ((ModelstringNoVersion == "AS61-T27"))
             {
                 AS61T27_Load();
                 AS6X_Read_Function();
-                System.Threading.Thread.Sleep(ReceivedDataLen2 * 11 * 1000 / BaudrateNUM1 + BaudrateNUM1 / 1200); //等待数据返回
+                System.Threading.Thread.Sleep(ExpectedDataLen * 11 * 1000 / BaudrateNUM + BaudrateNUM / 1200); //等待数据返回
                 AS6X_ReadAES_Key();
                 if (CN.Checked)
                 {
@@ -342,11 +342,11 @@ namespace AS6X_V2._0
                     AS6X_Introduction.Text = AS61T27EN;
                 }
             }
-            else if ((Modelstring1 == "AS61-T30"))
+            else if ((ModelstringNoVersion == "AS61-T30"))
             {
                 AS61T30_Load();
                 AS6X_Read_Function();
-                System.Threading.Thread.Sleep(ReceivedDataLen2 * 11 * 1000 / BaudrateNUM1 + BaudrateNUM1 / 1200); //等待数据返回
+                System.Threading.Thread.Sleep(ExpectedDataLen * 11 * 1000 / BaudrateNUM + BaudrateNUM / 1200); //等待数据返回
                 AS6X_ReadAES_Key();
                 if (CN.Checked)
                 {
@@ -361,11 +361,11 @@ namespace AS6X_V2._0
                     AS6X_Introduction.Text = AS61T30EN;
                 }
             }
-            else if ((Modelstring1 == "AS62-T20"))
+            else if ((ModelstringNoVersion == "AS62-T20"))
             {
                 AS62T20_Load();
                 AS6X_Read_Function();
-                System.Threading.Thread.Sleep(ReceivedDataLen2 * 11 * 1000 / BaudrateNUM1 + BaudrateNUM1 / 1200); //等待数据返回
+                System.Threading.Thread.Sleep(ExpectedDataLen * 11 * 1000 / BaudrateNUM + BaudrateNUM / 1200); //等待数据返回
                 AS6X_ReadAES_Key();
                 if (CN.Checked)
                 {
@@ -380,11 +380,11 @@ namespace AS6X_V2._0
                     AS6X_Introduction.Text = AS62T20EN;
                 }
             }
-            else if ((Modelstring1 == "AS62-T27"))
+            else if ((ModelstringNoVersion == "AS62-T27"))
             {
                 AS62T27_Load();
                 AS6X_Read_Function();
-                System.Threading.Thread.Sleep(ReceivedDataLen2 * 11 * 1000 / BaudrateNUM1 + BaudrateNUM1 / 1200); //等待数据返回
+                System.Threading.Thread.Sleep(ExpectedDataLen * 11 * 1000 / BaudrateNUM + BaudrateNUM / 1200); //等待数据返回
                 AS6X_ReadAES_Key();
                 if (CN.Checked)
                 {
@@ -399,11 +399,11 @@ namespace AS6X_V2._0
                     AS6X_Introduction.Text = AS62T27EN;
                 }
             }
-            else if ((Modelstring1 == "AS62-T30"))
+            else if ((ModelstringNoVersion == "AS62-T30"))
             {
                 AS62T30_Load();
                 AS6X_Read_Function();
-                System.Threading.Thread.Sleep(ReceivedDataLen2 * 11 * 1000 / BaudrateNUM1 + BaudrateNUM1 / 1200); //等待数据返回
+                System.Threading.Thread.Sleep(ExpectedDataLen * 11 * 1000 / BaudrateNUM + BaudrateNUM / 1200); //等待数据返回
                 AS6X_ReadAES_Key();
                 if (CN.Checked)
                 {
@@ -418,13 +418,13 @@ namespace AS6X_V2._0
                     AS6X_Introduction.Text = AS62T30EN;
                 }
             }
-            else if ((Modelstring1 == "AS62-S1"))
+            else if ((ModelstringNoVersion == "AS62-S1"))
             {
                 // AS62-S1 reuses the AS62-T20 load, and AS62-S2 below reuses the AS62-T30 load.
                 // Only the introduction text differs.
                 AS62T20_Load();
                 AS6X_Read_Function();
-                System.Threading.Thread.Sleep(ReceivedDataLen2 * 11 * 1000 / BaudrateNUM1 + BaudrateNUM1 / 1200); //等待数据返回
+                System.Threading.Thread.Sleep(ExpectedDataLen * 11 * 1000 / BaudrateNUM + BaudrateNUM / 1200); //等待数据返回
                 AS6X_ReadAES_Key();
                 if (CN.Checked)
                 {
@@ -439,11 +439,11 @@ namespace AS6X_V2._0
                     AS6X_Introduction.Text = AS62S1EN;
                 }
             }
-            else if ((Modelstring1 == "AS62-S2"))
+            else if ((ModelstringNoVersion == "AS62-S2"))
             {
                 AS62T30_Load();
                 AS6X_Read_Function();
-                System.Threading.Thread.Sleep(ReceivedDataLen2 * 11 * 1000 / BaudrateNUM1 + BaudrateNUM1 / 1200); //等待数据返回
+                System.Threading.Thread.Sleep(ExpectedDataLen * 11 * 1000 / BaudrateNUM + BaudrateNUM / 1200); //等待数据返回
                 AS6X_ReadAES_Key();
                 if (CN.Checked)
                 {
@@ -458,11 +458,11 @@ namespace AS6X_V2._0
                     AS6X_Introduction.Text = AS62S2EN;
                 }
             }
-            else if ((Modelstring1 == "AS65-T20"))
+            else if ((ModelstringNoVersion == "AS65-T20"))
             {
                 AS65T20_Load();
                 AS6X_Read_Function();
-                System.Threading.Thread.Sleep(ReceivedDataLen2 * 11 * 1000 / BaudrateNUM1 + BaudrateNUM1 / 1200); //等待数据返回
+                System.Threading.Thread.Sleep(ExpectedDataLen * 11 * 1000 / BaudrateNUM + BaudrateNUM / 1200); //等待数据返回
                 AS6X_ReadAES_Key();
                 if (CN.Checked)
                 {
@@ -477,11 +477,11 @@ namespace AS6X_V2._0
                     AS6X_Introduction.Text = AS65T20EN;
                 }
             }
-            else if ((Modelstring1 == "AS66-T20"))
+            else if ((ModelstringNoVersion == "AS66-T20"))
             {
                 AS66T20_Load();
                 AS6X_Read_Function();
-                System.Threading.Thread.Sleep(ReceivedDataLen2 * 11 * 1000 / BaudrateNUM1 + BaudrateNUM1 / 1200); //等待数据返回
+                System.Threading.Thread.Sleep(ExpectedDataLen * 11 * 1000 / BaudrateNUM + BaudrateNUM / 1200); //等待数据返回
                 AS6X_ReadAES_Key();
                 if (CN.Checked)
                 {
@@ -496,7 +496,7 @@ namespace AS6X_V2._0
                     AS6X_Introduction.Text = AS66T20EN;
                 }
             }
-            else if ((Modelstring1 == "AS69-T20"))
+            else if ((ModelstringNoVersion == "AS69-T20"))
             {
                 // AS69-T20 reads no AES key, so its AES fields keep their previous contents. The
                 // write path for this model also skips the key.
@@ -515,14 +515,14 @@ namespace AS6X_V2._0
                     AS6X_Introduction.Text = AS69T20EN;
                 }
             }
-            else if ((Modelstring1 == "AS62-T30-915M" || Modelstring1 == "AS33-T30" || Modelstring1 == "AS62-D30(915M)"))
+            else if ((ModelstringNoVersion == "AS62-T30-915M" || ModelstringNoVersion == "AS33-T30" || ModelstringNoVersion == "AS62-D30(915M)"))
             {
                 AS62T30_915M_Load();
                 AS6X_Read_Function();
-                System.Threading.Thread.Sleep(ReceivedDataLen2 * 11 * 1000 / BaudrateNUM1 + BaudrateNUM1 / 1200); //等待数据返回
+                System.Threading.Thread.Sleep(ExpectedDataLen * 11 * 1000 / BaudrateNUM + BaudrateNUM / 1200); //等待数据返回
                 AS6X_ReadAES_Key();
                 // Some modules report an AS33 model or firmware string. These exact strings are
-                // replaced for display only; Modelstring1 is left unchanged.
+                // replaced for display only; ModelstringNoVersion is left unchanged.
                 if (Modelstring == "AS33-T30-V3.0")
                     Modelstring = "AS62-T30-915M-V3.0";
                 if (Versionstring == "33T30-O32M-V4.01")
@@ -540,11 +540,11 @@ namespace AS6X_V2._0
                     AS6X_Introduction.Text = AS62T30_915EN;
                 }
             }
-            else if ((Modelstring1 == "AS62-S2-LNA-915M" || Modelstring1 == "A33-T915A30S1a" || Modelstring1 == "AS62-S30(915M)"))
+            else if ((ModelstringNoVersion == "AS62-S2-LNA-915M" || ModelstringNoVersion == "A33-T915A30S1a" || ModelstringNoVersion == "AS62-S30(915M)"))
             {
                 AS62T30_915M_Load();
                 AS6X_Read_Function();
-                System.Threading.Thread.Sleep(ReceivedDataLen2 * 11 * 1000 / BaudrateNUM1 + BaudrateNUM1 / 1200); //等待数据返回
+                System.Threading.Thread.Sleep(ExpectedDataLen * 11 * 1000 / BaudrateNUM + BaudrateNUM / 1200); //等待数据返回
                 AS6X_ReadAES_Key();
                 if (Modelstring == "AS62-S2-LNA-915M-V3.0")
                     Modelstring = "A33-T915A30S1a-V3.0";
@@ -561,7 +561,7 @@ namespace AS6X_V2._0
                     AS6X_Introduction.Text = AS62S2_915EN;
                 }
             }
-            else if ((Modelstring1 == "AS62-D33(433M)"))
+            else if ((ModelstringNoVersion == "AS62-D33(433M)"))
             {
                 // AS62-D33(433M) also skips the AES key read.
                 AS62D33_433M_Load();
@@ -635,14 +635,14 @@ namespace AS6X_V2._0
             // The AES key is written before the parameter block, with a reply wait in between.
             // AS69-T20 and AS62-D33(433M), whose key is never read, get the parameter block only.
             // Both writes set write_error, so either failing reports failure.
-            if ((Modelstring1 == "AS69-T20") || (Modelstring1 == "AS62-D33(433M)"))
+            if ((ModelstringNoVersion == "AS69-T20") || (ModelstringNoVersion == "AS62-D33(433M)"))
             {
                 AS6X_Write_Function();
             }
             else
             {
                 AS6X_WriteAES_Key();
-                System.Threading.Thread.Sleep(ReceivedDataLen2 * 11 * 1000 / BaudrateNUM1 + BaudrateNUM1 / 1200); //等待数据返回
+                System.Threading.Thread.Sleep(ExpectedDataLen * 11 * 1000 / BaudrateNUM + BaudrateNUM / 1200); //等待数据返回
                 AS6X_Write_Function();
             }
             if (write_error)
@@ -666,15 +666,15 @@ namespace AS6X_V2._0
 
         /// <summary>
         /// Sends C3 C3 C3 and expects an ASCII model string starting with "AS". It fills
-        /// Modelstring (reply minus the last 2 characters) and Modelstring1 (reply minus the last
+        /// Modelstring (reply minus the last 2 characters) and ModelstringNoVersion (reply minus the last
         /// 7). For a reply "AS33-T30-V3.0" followed by CR LF (15 bytes), Modelstring is
-        /// "AS33-T30-V3.0" and Modelstring1 is "AS33-T30". Both strings are appended to, so the
+        /// "AS33-T30-V3.0" and ModelstringNoVersion is "AS33-T30". Both strings are appended to, so the
         /// caller must clear them first.
         /// </summary>
         private void AS6X_ReadModel()
         {
             //读取Model Name
-            ReceivedDataLen2 = 40;
+            ExpectedDataLen = 40;
             byte[] CMD_ReadModel = new byte[3];
             int J;
             CMD_ReadModel[0] = 0xc3;
@@ -708,20 +708,20 @@ namespace AS6X_V2._0
             {
                 // Replies of 8 bytes or fewer are rejected. Shorter ones would make the Length - 8
                 // slice below empty or meaningless.
-                if (ReceivedDataLen1 > 8)
+                if (ReceivedDataLen > 8)
                 {
-                    newReceivedData = ReceivedData1;
+                    newReceivedData = ReceivedData;
                     if ((newReceivedData[0] == 0x41) && (newReceivedData[1] == 0x53))
                     {
                         var asciiEncoding = new System.Text.ASCIIEncoding();
                         char[] ReceivedChar = asciiEncoding.GetChars(newReceivedData);
-                        // The loops run over the whole ReceivedData1 array, not over
-                        // ReceivedDataLen1. The string lengths therefore depend on the receive
+                        // The loops run over the whole ReceivedData array, not over
+                        // ReceivedDataLen. The string lengths therefore depend on the receive
                         // buffer's size matching the reply.
                         for (J = 0; J <= ReceivedChar.Length - 3; J++)
                             Modelstring = Modelstring + ReceivedChar[J];
                         for (J = 0; J <= ReceivedChar.Length - 8; J++)
-                            Modelstring1 = Modelstring1 + ReceivedChar[J];
+                            ModelstringNoVersion = ModelstringNoVersion + ReceivedChar[J];
                         ReceivedData_flag = false;
                     }
                     else
@@ -740,7 +740,7 @@ namespace AS6X_V2._0
         private void AS6X_ReadVersion()
         {
             //读取version
-            ReceivedDataLen2 = 22;
+            ExpectedDataLen = 22;
             byte[] CMD_ReadVersion = new byte[3];
             int J;
             CMD_ReadVersion[0] = 0xf3;
@@ -765,9 +765,9 @@ namespace AS6X_V2._0
             byte[] newReceivedData;
             if (ReceivedData_flag)
             {
-                if (ReceivedDataLen1 > 3)
+                if (ReceivedDataLen > 3)
                 {
-                    newReceivedData = ReceivedData1;
+                    newReceivedData = ReceivedData;
                     // The CR LF check uses the array's own last two bytes. A buffer longer than
                     // the reply would fail here.
                     if ((newReceivedData[newReceivedData.Length - 2] == 0x0d) && (newReceivedData[newReceivedData.Length - 1] == 0x0a))
@@ -797,7 +797,7 @@ namespace AS6X_V2._0
         private void AS6X_Read_Function()
         {
             //读取配置参数
-            ReceivedDataLen2 = 6;
+            ExpectedDataLen = 6;
             byte[] CMD_ReadFunction = new byte[3];
             int J;
             CMD_ReadFunction[0] = 0xc1;
@@ -822,9 +822,9 @@ namespace AS6X_V2._0
             byte[] newReceivedData;
             if (ReceivedData_flag)
             {
-                if (ReceivedDataLen1 == 6)
+                if (ReceivedDataLen == 6)
                 {
-                    newReceivedData = ReceivedData1;
+                    newReceivedData = ReceivedData;
                     if (newReceivedData[0] == 0xC0)
                     {
                         // + binds tighter than &, so the mask applies to the whole sum. For bytes
@@ -882,7 +882,7 @@ namespace AS6X_V2._0
         {
             //for AES ENCRYPTION
             //读取AES秘钥
-            ReceivedDataLen2 = 16;
+            ExpectedDataLen = 16;
             byte[] CMD_ReadAES = new byte[3];
             int J;
             CMD_ReadAES[0] = 0xc7;
@@ -909,9 +909,9 @@ namespace AS6X_V2._0
             byte[] newReceivedData;
             if (ReceivedData_flag)
             {
-                if (ReceivedDataLen1 == 16)
+                if (ReceivedDataLen == 16)
                 {
-                    newReceivedData = ReceivedData1;
+                    newReceivedData = ReceivedData;
                     AS6X_AES0.Text = newReceivedData[0].ToString("X2");
                     AS6X_AES1.Text = newReceivedData[1].ToString("X2");
                     AS6X_AES2.Text = newReceivedData[2].ToString("X2");
@@ -942,7 +942,7 @@ namespace AS6X_V2._0
         /// </summary>
         private void AS6X_Write_Function()
         {
-            ReceivedDataLen2 = 4;
+            ExpectedDataLen = 4;
             byte[] CMD_WriteFunction = new byte[6];
             int temp;
             int J;
@@ -983,9 +983,9 @@ namespace AS6X_V2._0
             byte[] newReceivedData;
             if (ReceivedData_flag)
             {
-                if (ReceivedDataLen1 == 4)
+                if (ReceivedDataLen == 4)
                 {
-                    newReceivedData = ReceivedData1;
+                    newReceivedData = ReceivedData;
                     if ((newReceivedData[0] == 0x4F) && (newReceivedData[1] == 0x4B))
                     {
                         string SendString = "";
@@ -1016,7 +1016,7 @@ namespace AS6X_V2._0
         /// </summary>
         private void AS6X_WriteAES_Key()
         {
-            ReceivedDataLen2 = 4;
+            ExpectedDataLen = 4;
             //for AES ENCRYPTION
             byte[] CMD_WriteAES = new byte[17];
             int J;
@@ -1064,9 +1064,9 @@ namespace AS6X_V2._0
             byte[] newReceivedData;
             if (ReceivedData_flag)
             {
-                if (ReceivedDataLen1 == 4)
+                if (ReceivedDataLen == 4)
                 {
-                    newReceivedData = ReceivedData1;
+                    newReceivedData = ReceivedData;
                     if ((newReceivedData[0] == 0x4F) && (newReceivedData[1] == 0x4B))
                     {
                         ReceivedData_flag = false;
@@ -1098,10 +1098,10 @@ namespace AS6X_V2._0
             write_error = false;
             read_error = false;
 
-            // ReceivedDataLen2 is set to 4 for the reset reply. AS6X_Read_Function overwrites it
+            // ExpectedDataLen is set to 4 for the reset reply. AS6X_Read_Function overwrites it
             // with 6 before the wait on the next line, so that wait is sized for the 6-byte reply
             // just read.
-            ReceivedDataLen2 = 4;
+            ExpectedDataLen = 4;
             byte[] CMD_Reset = new byte[3];
             int J;
             CMD_Reset[0] = 0xc9;
@@ -1126,21 +1126,21 @@ namespace AS6X_V2._0
             byte[] newReceivedData;
             if (ReceivedData_flag)
             {
-                if (ReceivedDataLen1 == 4)
+                if (ReceivedDataLen == 4)
                 {
-                    newReceivedData = ReceivedData1;
+                    newReceivedData = ReceivedData;
                     if ((newReceivedData[0] == 0x4F) && (newReceivedData[1] == 0x4B) && (newReceivedData[2] == 0x0d) && (newReceivedData[3] == 0x0a))
                     {
                         // AS69-T20 and AS62-D33(433M) skip the key read here as well, in line
                         // with the read and write paths.
-                        if ((Modelstring1 == "AS69-T20") || (Modelstring1 == "AS62-D33(433M)"))
+                        if ((ModelstringNoVersion == "AS69-T20") || (ModelstringNoVersion == "AS62-D33(433M)"))
                         {
                             AS6X_Read_Function();
                         }
                         else
                         {
                             AS6X_Read_Function();
-                            System.Threading.Thread.Sleep(ReceivedDataLen2 * 11 * 1000 / BaudrateNUM1 + BaudrateNUM1 / 1200); //等待数据返回
+                            System.Threading.Thread.Sleep(ExpectedDataLen * 11 * 1000 / BaudrateNUM + BaudrateNUM / 1200); //等待数据返回
                             AS6X_ReadAES_Key();
                         }
                     }

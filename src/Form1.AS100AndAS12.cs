@@ -18,7 +18,7 @@ namespace AS6X_V2._0
         {
             // The expected reply length is set before sending, so it is already in place when the
             // 13-byte reply comes back.
-            ReceivedDataLen2 = 13;
+            ExpectedDataLen = 13;
             byte[] AS100_WritePower = new byte[13] { 0xAF, 0xAF, 0x00, 0x00, 0xAF, 0x80, 0x13, 0x02, 0x00, 0x00, 0x01, 0x0d, 0x0a };
             // Power levels on the module start at 1, so the list index is shifted up by one.
             byte Power = Convert.ToByte(AS100_PowerSet.SelectedIndex + 0x01);
@@ -43,17 +43,17 @@ namespace AS6X_V2._0
                 if (ReceivedData_flag == false) System.Threading.Thread.Sleep(5);
                 else break;
             }
-            //Read data from ReceivedData1，and process
+            //Read data from ReceivedData，and process
             byte[] Answer;
             // Any failure here sets write_error. Nothing in this method clears it, so a caller can
             // run several writes and check the flag once at the end.
             if (ReceivedData_flag == true)
             {
-                if (ReceivedDataLen1 == 13)
+                if (ReceivedDataLen == 13)
                 {
-                    // This assigns the array reference, so Answer and ReceivedData1 are the same
+                    // This assigns the array reference, so Answer and ReceivedData are the same
                     // buffer.
-                    Answer = ReceivedData1;
+                    Answer = ReceivedData;
                     ReceivedData_flag = false;
                     if (Answer[0] == 0xAF && Answer[1] == 0xAF)
                     {
@@ -87,7 +87,7 @@ namespace AS6X_V2._0
 
         private void AS100_WriteID()
         {
-            ReceivedDataLen2 = 13;
+            ExpectedDataLen = 13;
             byte[] AS100_WriteID = new byte[13] { 0xAF, 0xAF, 0x00, 0x00, 0xAF, 0x80, 0x0C, 0x02, 0x00, 0x01, 0x9c, 0x0d, 0x0a };
             int ID;
             // An empty box is treated as ID 0, and the box is filled with "0" so the screen
@@ -122,13 +122,13 @@ namespace AS6X_V2._0
                 if (ReceivedData_flag == false) System.Threading.Thread.Sleep(5);
                 else break;
             }
-            //Read data from ReceivedData1，and process
+            //Read data from ReceivedData，and process
             byte[] Answer;
             if (ReceivedData_flag == true)
             {
-                if (ReceivedDataLen1 == 13)
+                if (ReceivedDataLen == 13)
                 {
-                    Answer = ReceivedData1;
+                    Answer = ReceivedData;
                     ReceivedData_flag = false;
                     if (Answer[0] == 0xAF && Answer[1] == 0xAF)
                     {
@@ -196,7 +196,7 @@ namespace AS6X_V2._0
 
         private void AS100_Search_BaudRate_Parity()  //搜索串口
         {
-            ReceivedDataLen2 = 15;
+            ExpectedDataLen = 15;
             // The probe expects a 15-byte reply that starts with 0xAF 0xAF. No checksum is checked
             // during the search.
             byte[] Search_Data_Frame = new byte[13] { 0xAF, 0xAF, 0x00, 0x00, 0xAF, 0x80, 0x00, 0x02, 0x00, 0x00, 0x8F, 0x0d, 0x0a };//搜索波特率检查
@@ -224,13 +224,13 @@ namespace AS6X_V2._0
                         if (ReceivedData_flag == false) System.Threading.Thread.Sleep(5);
                         else break;
                     }
-                    //Read data from ReceivedData1，and process
+                    //Read data from ReceivedData，and process
                     byte[] Answer;
                     if (ReceivedData_flag == true)
                     {
-                        if (ReceivedDataLen1 == 15)
+                        if (ReceivedDataLen == 15)
                         {
-                            Answer = ReceivedData1;
+                            Answer = ReceivedData;
                             ReceivedData_flag = false;
                             if (Answer[0] == 0xAF && Answer[1] == 0xAF)
                             {
@@ -421,14 +421,14 @@ namespace AS6X_V2._0
             // The model strings are cleared so that a failed version read falls into the
             // unknown-model branch and reports an error.
             Modelstring = "";
-            Modelstring1 = "";
+            ModelstringNoVersion = "";
             Versionstring = "";
             AS12_Read_Version();
             // The sleep allows time for the reply to finish arriving. Each byte takes 11 bit
             // times. At 9600 baud with an 18-byte reply this is 18*11*1000/9600 = 20 ms, plus
-            // 9600/1200 = 8 ms, for 28 ms in total. BaudrateNUM1 must not be zero.
-            System.Threading.Thread.Sleep(ReceivedDataLen2 * 11 * 1000 / BaudrateNUM1 + (BaudrateNUM1 / 1200));//为了接收完全，睡眠足够长时间
-            if (Modelstring1 == "AS12-TTL")
+            // 9600/1200 = 8 ms, for 28 ms in total. BaudrateNUM must not be zero.
+            System.Threading.Thread.Sleep(ExpectedDataLen * 11 * 1000 / BaudrateNUM + (BaudrateNUM / 1200));//为了接收完全，睡眠足够长时间
+            if (ModelstringNoVersion == "AS12-TTL")
             {
                 // The matching Load call has to come before the read, because it refills the combo
                 // boxes that the read then indexes into.
@@ -447,7 +447,7 @@ namespace AS6X_V2._0
                     AS12_Introduction.Text = AS12_T10EN;
                 }
             }
-            else if (Modelstring1 == "AS17-TTL")
+            else if (ModelstringNoVersion == "AS17-TTL")
             {
                 AS17T20_Load();
                 AS12_Read_Function();
@@ -464,7 +464,7 @@ namespace AS6X_V2._0
                     AS12_Introduction.Text = AS17_T20EN;
                 }
             }
-            else if (Modelstring1 == "AS17-T27")
+            else if (ModelstringNoVersion == "AS17-T27")
             {
                 AS17T27_Load();
                 AS12_Read_Function();
@@ -546,7 +546,7 @@ namespace AS6X_V2._0
         private void AS12_Read_Version()
         {
             string MN = "";
-            ReceivedDataLen2 = 18;
+            ExpectedDataLen = 18;
             // The version request is three 0xC3 bytes, and the reply is expected to be 18 bytes.
             byte[] Return_Ver = new byte[3] { 0xC3, 0xC3, 0xC3 };//读取型号和版本号
             //Send out the package
@@ -562,13 +562,13 @@ namespace AS6X_V2._0
                 if (ReceivedData_flag == false) System.Threading.Thread.Sleep(5);
                 else break;
             }
-            //Read data from ReceivedData1，and process
+            //Read data from ReceivedData，and process
             byte[] Answer;
             if (ReceivedData_flag == true)
             {
-                if (ReceivedDataLen1 == 18)
+                if (ReceivedDataLen == 18)
                 {
-                    Answer = ReceivedData1;
+                    Answer = ReceivedData;
                     // The reply must start with ASCII 'A' 'S' before it is decoded as text.
                     if (Answer[0] == 0x41 && Answer[1] == 0x53)//As开头
                     {
@@ -591,32 +591,32 @@ namespace AS6X_V2._0
                         if (MN == "AS12T10-26M")
                         {
                             Modelstring = "AS12-TTL-V2.0";
-                            Modelstring1 = "AS12-TTL";
+                            ModelstringNoVersion = "AS12-TTL";
                         }
                         if (MN == "AY12T10-26M")
                         {
                             Modelstring = "AS12-TTL-V2.0";
-                            Modelstring1 = "AS12-TTL";
+                            ModelstringNoVersion = "AS12-TTL";
                         }
                         else if (MN == "AS17T20_30M")
                         {
                             Modelstring = "AS17-TTL-V3.0";
-                            Modelstring1 = "AS17-TTL";
+                            ModelstringNoVersion = "AS17-TTL";
                         }
                         else if (MN == "AY17T20_30M")
                         {
                             Modelstring = "AS17-TTL-V3.0";
-                            Modelstring1 = "AS17-TTL";
+                            ModelstringNoVersion = "AS17-TTL";
                         }
                         else if (MN == "AS17T27_30M")
                         {
                             Modelstring = "AS17-T27-V3.2";
-                            Modelstring1 = "AS17-T27";
+                            ModelstringNoVersion = "AS17-T27";
                         }
                         else if (MN == "AY17T27_30M")
                         {
                             Modelstring = "AS17-T27-V3.2";
-                            Modelstring1 = "AS17-T27";
+                            ModelstringNoVersion = "AS17-T27";
                         }
                     }
                     else
@@ -637,7 +637,7 @@ namespace AS6X_V2._0
 
         private void AS12_Read_Function()
         {
-            ReceivedDataLen2 = 6;
+            ExpectedDataLen = 6;
             // The parameter request is three 0xC1 bytes, and the reply is expected to be 6 bytes,
             // starting with 0xC0.
             byte[] Read_Param = new byte[3] { 0xC1, 0xC1, 0xC1 };//读取配置参数
@@ -655,13 +655,13 @@ namespace AS6X_V2._0
                 if (ReceivedData_flag == false) System.Threading.Thread.Sleep(5);
                 else break;
             }
-            //Read data from ReceivedData1，and process
+            //Read data from ReceivedData，and process
             byte[] Answer;
             if (ReceivedData_flag == true)
             {
-                if (ReceivedDataLen1 == 6)
+                if (ReceivedDataLen == 6)
                 {
-                    Answer = ReceivedData1;
+                    Answer = ReceivedData;
                     if (Answer[0] == 0xC0)
                     {
                         // Bytes 1 and 2 hold the ID, high byte first. For example, 0x12 0x34 gives
@@ -711,7 +711,7 @@ namespace AS6X_V2._0
 
         private void AS12_Write_Function()
         {
-            ReceivedDataLen2 = 4;
+            ExpectedDataLen = 4;
             // The initial bytes are the factory values. Every byte after the 0xC0 header is
             // overwritten below.
             byte[] Set_Param = new byte[6] { 0xC0, 0x12, 0x34, 0x18, 0x50, 0x18 };
@@ -743,13 +743,13 @@ namespace AS6X_V2._0
                 if (ReceivedData_flag == false) System.Threading.Thread.Sleep(5);
 
             }
-            //Read data from ReceivedData1，and process
+            //Read data from ReceivedData，and process
             byte[] Answer;
             if (ReceivedData_flag == true)
             {
-                if (ReceivedDataLen1 == 4)
+                if (ReceivedDataLen == 4)
                 {
-                    Answer = ReceivedData1;
+                    Answer = ReceivedData;
                     // A successful write is answered with a 4-byte reply that starts with ASCII
                     // "OK".
                     if (Answer[0] == 0x4F && Answer[1] == 0x4B)
@@ -794,18 +794,18 @@ namespace AS6X_V2._0
             write_error = false;
             serialPort1_Busy = false;
             // Reset reloads the defaults for the model found by the last read, then writes them.
-            // If Modelstring1 matches none of the three models, nothing is sent.
-            if (Modelstring1 == "AS12-TTL")
+            // If ModelstringNoVersion matches none of the three models, nothing is sent.
+            if (ModelstringNoVersion == "AS12-TTL")
             {
                 AS12T10_Load();
                 AS12_Write_Function();
             }
-            else if (Modelstring1 == "AS17-TTL")
+            else if (ModelstringNoVersion == "AS17-TTL")
             {
                 AS17T20_Load();
                 AS12_Write_Function();
             }
-            else if (Modelstring1 == "AS17-T27")
+            else if (ModelstringNoVersion == "AS17-T27")
             {
                 AS17T27_Load();
                 AS12_Write_Function();
@@ -865,7 +865,7 @@ namespace AS6X_V2._0
 
         private void AS12_Search_BaudRate_Parity()  //搜索串口
         {
-            ReceivedDataLen2 = 18;
+            ExpectedDataLen = 18;
             // The probe is the version request. A module at the tried settings answers with its
             // 18-byte model text, which starts with "AS".
             byte[] Return_Ver = new byte[3] { 0xC3, 0xC3, 0xC3 };//读取型号和版本号
@@ -888,13 +888,13 @@ namespace AS6X_V2._0
                         if (ReceivedData_flag == false) System.Threading.Thread.Sleep(5);
                         else break;
                     }
-                    //Read data from ReceivedData1，and process
+                    //Read data from ReceivedData，and process
                     byte[] Answer;
                     if (ReceivedData_flag == true)
                     {
-                        if (ReceivedDataLen1 == 18)
+                        if (ReceivedDataLen == 18)
                         {
-                            Answer = ReceivedData1;
+                            Answer = ReceivedData;
                             ReceivedData_flag = false;
                             if (Answer[0] == 0x41 && Answer[1] == 0x53)//As开头
                             {

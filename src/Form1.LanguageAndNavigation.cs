@@ -35,9 +35,9 @@ namespace AS6X_V2._0
             label7.Text = "校 验 位";
             label12.Text = "数 据 位";
             label39.Text = "停 止 位";
-            // The button caption follows the current port state in open_flag1, not a default.
+            // The button caption follows the current port state in open_flag, not a default.
             // Switching language while the port is open keeps the button showing the close action.
-            if (open_flag1 == false)
+            if (open_flag == false)
                 OpenClose.Text = "打开串口";
             else
                 OpenClose.Text = "关闭串口";
@@ -442,9 +442,9 @@ namespace AS6X_V2._0
             label7.Text = "Parity";
             label12.Text = "DataBits";
             label39.Text = "StopBits";
-            // Like the Chinese handler, this reads open_flag1 so the caption matches the real port
+            // Like the Chinese handler, this reads open_flag so the caption matches the real port
             // state.
-            if (open_flag1 == false)
+            if (open_flag == false)
                 OpenClose.Text = "Open COM";
             else
                 OpenClose.Text = "Close COM";

@@ -195,11 +195,11 @@ namespace AS6X_V2._0
         private void serialPort1_DataReceived(object sender, SerialDataReceivedEventArgs e)
         {
             // Waits roughly as long as an expected reply takes to arrive before reading. At 11
-            // bits per byte, ReceivedDataLen2 bytes take ReceivedDataLen2*11*1000/BaudrateNUM1 ms;
+            // bits per byte, ExpectedDataLen bytes take ExpectedDataLen*11*1000/BaudrateNUM ms;
             // the second term adds margin that grows with baud rate. Example: 20 bytes at 9600
-            // baud gives 22 + 8 = 30 ms. BaudrateNUM1 must be nonzero here, which holds only after
+            // baud gives 22 + 8 = 30 ms. BaudrateNUM must be nonzero here, which holds only after
             // a successful open.
-            Thread.Sleep(ReceivedDataLen2 * 11 * 1000 / BaudrateNUM1 + BaudrateNUM1 / 1200);
+            Thread.Sleep(ExpectedDataLen * 11 * 1000 / BaudrateNUM + BaudrateNUM / 1200);
             // Events can overlap on worker threads. One at a time reads the buffer, so a later one
             // finds either nothing or a whole new reply.
             lock (serialPort1)
@@ -212,26 +212,26 @@ namespace AS6X_V2._0
                         // waiting. It leaves the received data, the flag and the busy state alone.
                         if (serialPort1.BytesToRead == 0)
                             return;
-                        ReceivedDataLen11 = 0;
+                        PolledDataLen = 0;
                         // Polls the input buffer until its byte count stops changing between two checks,
                         // taken as the end of a frame. At most 50 polls, so a stream that never settles
                         // ends the loop without a read.
                         for (int Cnt = 0; Cnt < 50; Cnt++)
                         {
-                            ReceivedData1 = new byte[serialPort1.BytesToRead];
+                            ReceivedData = new byte[serialPort1.BytesToRead];
                             // The count matched the previous poll, so no new bytes came in during the
                             // pause and the frame is treated as complete.
-                            if (ReceivedDataLen11 == ReceivedData1.Length)
+                            if (PolledDataLen == ReceivedData.Length)
                             {
-                                ReceivedData1 = new byte[serialPort1.BytesToRead];
-                                ReceivedDataLen1 = serialPort1.Read(ReceivedData1, 0, ReceivedData1.Length);
+                                ReceivedData = new byte[serialPort1.BytesToRead];
+                                ReceivedDataLen = serialPort1.Read(ReceivedData, 0, ReceivedData.Length);
                                 break;  
                             }
                             else
                             {
                                 // Sleeps for about six byte times before the next check. Example: at 9600
                                 // baud, 66000/9600 = 6 ms; at 115200 the integer division gives 0 ms.
-                                ReceivedDataLen11 = ReceivedData1.Length; Thread.Sleep(66000 / BaudrateNUM1);
+                                PolledDataLen = ReceivedData.Length; Thread.Sleep(66000 / BaudrateNUM);
                             }              
                         }
                         // Anything left over or arriving late is thrown away, so each reply begins from an
@@ -285,7 +285,7 @@ namespace AS6X_V2._0
             if (serialPort1.IsOpen)
             {
                 serialPort1.Close();
-                open_flag1 = false;
+                open_flag = false;
                 OpenClose.BackColor = System.Drawing.Color.FromArgb(255, 50, 150);
                 S_Info.ForeColor = System.Drawing.Color.FromArgb(0, 0, 255);
                 if (CN.Checked)
@@ -318,10 +318,10 @@ namespace AS6X_V2._0
                     // "1" and "2" parse as the values of One and Two; "1.5" is OnePointFive.
                     serialPort1.StopBits = StopBit.Text == "1.5" ? StopBits.OnePointFive : (StopBits)Enum.Parse(typeof(StopBits), StopBit.Text);
                     serialPort1.Open();
-                    open_flag1 = true; 
+                    open_flag = true; 
                     // Stored only after Open succeeds. The receive timing uses this value, so it
                     // always matches the rate actually in use.
-                    BaudrateNUM1 = Convert.ToInt32(BaudRate.Text);
+                    BaudrateNUM = Convert.ToInt32(BaudRate.Text);
                     OpenClose.BackColor = System.Drawing.Color.FromArgb(150, 255, 50);
                     S_Info.ForeColor = System.Drawing.Color.FromArgb(0, 0, 255);
                     if (CN.Checked)
@@ -408,9 +408,9 @@ namespace AS6X_V2._0
         }
         private void OpenClose_Click(object sender, EventArgs e)
         {
-            // open_flag1, rather than serialPort1.IsOpen, chooses the branch. WndProc clears it
+            // open_flag, rather than serialPort1.IsOpen, chooses the branch. WndProc clears it
             // when the device is removed.
-            if (open_flag1)
+            if (open_flag)
             {
                 Close_serialPort();
                 M_Info1.Text = ""; M_Info2.Text = ""; Param.Text = "";
@@ -557,7 +557,7 @@ namespace AS6X_V2._0
                     M_Info2.Text = ""; M_Info2.Update();
                     Param.Text = ""; Param.Update();
                     serialPort1.Close();
-                    open_flag1 = false;
+                    open_flag = false;
                     OpenClose.BackColor = System.Drawing.Color.FromArgb(255, 50, 150);
                     S_Info.ForeColor = System.Drawing.Color.FromArgb(0, 0, 255);
                     if (CN.Checked)

@@ -48,7 +48,7 @@ namespace AS6X_V2._0
                         M_Info2.Update();
                         Param.Text = "";
                         Param.Update();
-                        if (open_flag1)
+                        if (open_flag)
                         {
                             AS100_Reset.Enabled = false;
                             AS100_Write.Enabled = false;
@@ -82,7 +82,7 @@ namespace AS6X_V2._0
                         M_Info2.Update();
                         Param.Text = "";
                         Param.Update();
-                        if (open_flag1)
+                        if (open_flag)
                         {
                             AS12_Reset.Enabled = false;
                             AS12_Write.Enabled = false;
@@ -114,7 +114,7 @@ namespace AS6X_V2._0
                         M_Info2.Update();
                         Param.Text = "";
                         Param.Update();
-                        if (open_flag1)
+                        if (open_flag)
                         {
                             AS13_Reset.Enabled = false;
                             AS13_Write.Enabled = false;
@@ -144,7 +144,7 @@ namespace AS6X_V2._0
                         M_Info2.Update();
                         Param.Text = "";
                         Param.Update();
-                        if (open_flag1)
+                        if (open_flag)
                         {
                             AS14_Reset.Enabled = false;
                             AS14_Write.Enabled = false;
@@ -174,7 +174,7 @@ namespace AS6X_V2._0
                         M_Info2.Update();
                         Param.Text = "";
                         Param.Update();
-                        if (open_flag1)
+                        if (open_flag)
                         {
                             AS3X_Reset.Enabled = false;
                             AS3X_Write.Enabled = false;
@@ -204,7 +204,7 @@ namespace AS6X_V2._0
                         M_Info2.Update();
                         Param.Text = "";
                         Param.Update();
-                        if (open_flag1)
+                        if (open_flag)
                         {
                             AS3XDTU_Reset.Enabled = false;
                             AS3XDTU_Write.Enabled = false;
@@ -234,7 +234,7 @@ namespace AS6X_V2._0
                         M_Info2.Update();
                         Param.Text = "";
                         Param.Update();
-                        if (open_flag1)
+                        if (open_flag)
                         {
                             AS6X_Reset.Enabled = false;
                             AS6X_Write.Enabled = false;
@@ -264,7 +264,7 @@ namespace AS6X_V2._0
                         M_Info2.Update();
                         Param.Text = "";
                         Param.Update();
-                        if (open_flag1)
+                        if (open_flag)
                         {
                             AS6XDTU_Reset.Enabled = false;
                             AS6XDTU_Write.Enabled = false;
@@ -294,7 +294,7 @@ namespace AS6X_V2._0
                         M_Info2.Update();
                         Param.Text = "";
                         Param.Update();
-                        if (open_flag1)
+                        if (open_flag)
                         {
                             AS80_Reset.Enabled = false;
                             AS80_Write.Enabled = false;
@@ -326,7 +326,7 @@ namespace AS6X_V2._0
                         M_Info2.Update();
                         Param.Text = "";
                         Param.Update();
-                        if (open_flag1)
+                        if (open_flag)
                         {
                             AS90_Reset.Enabled = false;
                             AS90_Write.Enabled = false;
@@ -356,7 +356,7 @@ namespace AS6X_V2._0
                         M_Info2.Update();
                         Param.Text = "";
                         Param.Update();
-                        if (open_flag1)
+                        if (open_flag)
                         {
                             AS69DTU_Reset.Enabled = false;
                             AS69DTU_Write.Enabled = false;
@@ -385,7 +385,7 @@ namespace AS6X_V2._0
         /// </summary>
         private void Enabled_Change()
         {
-            if (open_flag1)
+            if (open_flag)
             {
                 AS100_Reset.Enabled = false;
                 AS100_Write.Enabled = false;
@@ -705,7 +705,7 @@ namespace AS6X_V2._0
         private void AS100_ReadCOM()
         {
             // 13 matches the fixed length of every reply frame in this exchange.
-            ReceivedDataLen2 = 13;
+            ExpectedDataLen = 13;
             byte[] Receive_Data_Frame;
 			// Every frame is 13 bytes. Bytes 0, 1 and 4 are 0xAF and byte 5 is 0x80. Byte 6
 			// selects the command and byte 7 is 0x02. Bytes 8 and 9 carry the payload, byte 10 is
@@ -737,9 +737,9 @@ namespace AS6X_V2._0
             if (ReceivedData_flag == true)
             {
                 // Only a 13-byte reply is accepted. Any other length counts as an error.
-                if (ReceivedDataLen1 == 13)
+                if (ReceivedDataLen == 13)
                 {
-                    Receive_Data_Frame = ReceivedData1;
+                    Receive_Data_Frame = ReceivedData;
                     if (Receive_Data_Frame[0] == 0xAF && Receive_Data_Frame[1] == 0xAF)
                     {
                         // Same rule as on sending: the sum of bytes 0 to 9 modulo 256 must equal
@@ -782,7 +782,7 @@ namespace AS6X_V2._0
 
         private void AS100_ReadRF()
         {
-            ReceivedDataLen2 = 13;
+            ExpectedDataLen = 13;
             byte[] Receive_Data_Frame;
 			byte[] Send_Data_Frame = new byte[] { 0xaf, 0xaf, 0x00, 0x00, 0xaf, 0x80, 0x04, 0x02, 0x00, 0x00, 0x93, 0x0d, 0x0a };
 
@@ -804,9 +804,9 @@ namespace AS6X_V2._0
             }
             if (ReceivedData_flag == true)
             {
-                if (ReceivedDataLen1 == 13)
+                if (ReceivedDataLen == 13)
                 {
-                    Receive_Data_Frame = ReceivedData1;
+                    Receive_Data_Frame = ReceivedData;
                     if (Receive_Data_Frame[0] == 0xAF && Receive_Data_Frame[1] == 0xAF)
                     {
                         byte TempSum = System.Convert.ToByte((Receive_Data_Frame[0] + Receive_Data_Frame[1] + Receive_Data_Frame[2] + Receive_Data_Frame[3] + Receive_Data_Frame[4] + Receive_Data_Frame[5] + Receive_Data_Frame[6] + Receive_Data_Frame[7] + Receive_Data_Frame[8] + Receive_Data_Frame[9]) % 256);
@@ -839,7 +839,7 @@ namespace AS6X_V2._0
 
         private void AS100_ReadChannel()
         {
-            ReceivedDataLen2 = 13;
+            ExpectedDataLen = 13;
             byte[] Receive_Data_Frame;
 			byte[] Send_Data_Frame = new byte[] { 0xaf, 0xaf, 0x00, 0x00, 0xaf, 0x80, 0x06, 0x02, 0x00, 0x00, 0x95, 0x0d, 0x0a };
 
@@ -861,9 +861,9 @@ namespace AS6X_V2._0
             }
             if (ReceivedData_flag == true)
             {
-                if (ReceivedDataLen1 == 13)
+                if (ReceivedDataLen == 13)
                 {
-                    Receive_Data_Frame = ReceivedData1;
+                    Receive_Data_Frame = ReceivedData;
                     if (Receive_Data_Frame[0] == 0xAF && Receive_Data_Frame[1] == 0xAF)
                     {
                         byte TempSum = System.Convert.ToByte((Receive_Data_Frame[0] + Receive_Data_Frame[1] + Receive_Data_Frame[2] + Receive_Data_Frame[3] + Receive_Data_Frame[4] + Receive_Data_Frame[5] + Receive_Data_Frame[6] + Receive_Data_Frame[7] + Receive_Data_Frame[8] + Receive_Data_Frame[9]) % 256);
@@ -900,7 +900,7 @@ namespace AS6X_V2._0
 
         private void AS100_ReadPower()
         {
-            ReceivedDataLen2 = 13;
+            ExpectedDataLen = 13;
             byte[] Receive_Data_Frame;
 			// Unlike the other read frames, this one carries a nonzero byte 8. Its checksum still
 			// follows the same rule: 681 % 256 = 169 = 0xA9.
@@ -924,12 +924,12 @@ namespace AS6X_V2._0
             }
             if (ReceivedData_flag == true)
             {
-                if (ReceivedDataLen1 == 13)
+                if (ReceivedDataLen == 13)
                 {
                     // Clearing the flag here has no effect on the checks below, since they read
                     // the received buffer directly.
                     ReceivedData_flag = false;
-                    Receive_Data_Frame = ReceivedData1;
+                    Receive_Data_Frame = ReceivedData;
                     if (Receive_Data_Frame[0] == 0xAF && Receive_Data_Frame[1] == 0xAF)
                     {
                         byte TempSum = System.Convert.ToByte((Receive_Data_Frame[0] + Receive_Data_Frame[1] + Receive_Data_Frame[2] + Receive_Data_Frame[3] + Receive_Data_Frame[4] + Receive_Data_Frame[5] + Receive_Data_Frame[6] + Receive_Data_Frame[7] + Receive_Data_Frame[8] + Receive_Data_Frame[9]) % 256);
@@ -964,7 +964,7 @@ namespace AS6X_V2._0
 
         private void AS100_ReadID()
         {
-            ReceivedDataLen2 = 13;
+            ExpectedDataLen = 13;
             byte[] Receive_Data_Frame;
 			byte[] Send_Data_Frame = new byte[] { 0xaf, 0xaf, 0x00, 0x00, 0xaf, 0x80, 0x0d, 0x02, 0x00, 0x00, 0x9c, 0x0d, 0x0a };
 
@@ -986,9 +986,9 @@ namespace AS6X_V2._0
             }
             if (ReceivedData_flag == true)
             {
-                if (ReceivedDataLen1 == 13)
+                if (ReceivedDataLen == 13)
                 {
-                    Receive_Data_Frame = ReceivedData1;
+                    Receive_Data_Frame = ReceivedData;
                     if (Receive_Data_Frame[0] == 0xAF && Receive_Data_Frame[1] == 0xAF)
                     {
                         byte TempSum = System.Convert.ToByte((Receive_Data_Frame[0] + Receive_Data_Frame[1] + Receive_Data_Frame[2] + Receive_Data_Frame[3] + Receive_Data_Frame[4] + Receive_Data_Frame[5] + Receive_Data_Frame[6] + Receive_Data_Frame[7] + Receive_Data_Frame[8] + Receive_Data_Frame[9]) % 256);
@@ -1029,7 +1029,7 @@ namespace AS6X_V2._0
         /// </summary>
         private void AS100_WriteCOM()
         {
-            ReceivedDataLen2 = 13;
+            ExpectedDataLen = 13;
 			byte[] Send_Data_Frame = new byte[] { 0xaf, 0xaf, 0x00, 0x00, 0xaf, 0x80, 0x01, 0x02, 0x04, 0x00, 0x04, 0x0d, 0x0a };
 			
             // Index plus one gives the module's 1-based baud code; for example, index 3 ("9600")
@@ -1064,10 +1064,10 @@ namespace AS6X_V2._0
             byte[] Receive_Data_Frame;
             if (ReceivedData_flag == true)
             {
-                if (ReceivedDataLen1 == 13)
+                if (ReceivedDataLen == 13)
                 {
                     // This takes the received buffer itself rather than a copy.
-                    Receive_Data_Frame = ReceivedData1;
+                    Receive_Data_Frame = ReceivedData;
                     if (Receive_Data_Frame[0] == 0xaf && Receive_Data_Frame[1] == 0xAF)
                     {
                         byte TempSum1 = System.Convert.ToByte((Receive_Data_Frame[0] + Receive_Data_Frame[1] + Receive_Data_Frame[2] + Receive_Data_Frame[3] + Receive_Data_Frame[4] + Receive_Data_Frame[5] + Receive_Data_Frame[6] + Receive_Data_Frame[7] + Receive_Data_Frame[8] + Receive_Data_Frame[9]) % 256);
@@ -1104,7 +1104,7 @@ namespace AS6X_V2._0
 
         private void AS100_WriteRF()
         {
-            ReceivedDataLen2 = 13;
+            ExpectedDataLen = 13;
 			byte[] Send_Data_Frame = new byte[] { 0xaf, 0xaf, 0x00, 0x00, 0xaf, 0x80, 0x03, 0x02, 0x04, 0x00, 0x04, 0x0d, 0x0a };
 			
             // Index plus one gives the 1-based RF rate code; index 3 is sent as 4. Reading it back
@@ -1134,9 +1134,9 @@ namespace AS6X_V2._0
             byte[] Receive_Data_Frame;
             if (ReceivedData_flag == true)
             {
-                if (ReceivedDataLen1 == 13)
+                if (ReceivedDataLen == 13)
                 {
-                    Receive_Data_Frame = ReceivedData1;
+                    Receive_Data_Frame = ReceivedData;
                     if (Receive_Data_Frame[0] == 0xaf && Receive_Data_Frame[1] == 0xAF)
                     {
                         byte TempSum1 = System.Convert.ToByte((Receive_Data_Frame[0] + Receive_Data_Frame[1] + Receive_Data_Frame[2] + Receive_Data_Frame[3] + Receive_Data_Frame[4] + Receive_Data_Frame[5] + Receive_Data_Frame[6] + Receive_Data_Frame[7] + Receive_Data_Frame[8] + Receive_Data_Frame[9]) % 256);
@@ -1168,7 +1168,7 @@ namespace AS6X_V2._0
 
         private void AS100_WriteChannel()
         {
-            ReceivedDataLen2 = 13;
+            ExpectedDataLen = 13;
 			byte[] Send_Data_Frame = new byte[] { 0xaf, 0xaf, 0x00, 0x00, 0xaf, 0x80, 0x05, 0x02, 0x01, 0x00, 0x01, 0x0d, 0x0a };
 			
             // Convert.ToByte rounds the decimal. Channel values are held to at most 32 by the
@@ -1196,9 +1196,9 @@ namespace AS6X_V2._0
             byte[] Receive_Data_Frame;
             if (ReceivedData_flag == true)
             {
-                if (ReceivedDataLen1 == 13)
+                if (ReceivedDataLen == 13)
                 {
-                    Receive_Data_Frame = ReceivedData1;
+                    Receive_Data_Frame = ReceivedData;
                     ReceivedData_flag = false;
                     if (Receive_Data_Frame[0] == 0xaf && Receive_Data_Frame[1] == 0xAF)
                     {

@@ -16,36 +16,37 @@ namespace AS6X_V2._0
         /// </summary>
         private bool serialPort1_Busy = false;      //串口忙标志
         /// <summary>
-        /// Byte count of the reply received so far. Reset it together with ReceivedData_flag, or a
-        /// new reply's length is measured on top of the old count.
+        /// Byte count of the reply the last command expects. Each command sets it before sending,
+        /// and the receive handler waits about as long as that many bytes take to arrive.
         /// </summary>
-        private int ReceivedDataLen2 = 0;           //收到的数据长度
+        private int ExpectedDataLen = 0;            //收到的数据长度
         /// <summary>
-        /// The last reply read from the port, and its byte count. ReceivedDataLen11 is the buffer
+        /// The last reply read from the port, and its byte count. PolledDataLen is the buffer
         /// count seen at the previous poll while a reply is still arriving.
         /// </summary>
-        private byte[] ReceivedData1 = new byte[0]; //收到的数据
-        private int ReceivedDataLen1 = 0;
-        private int ReceivedDataLen11 = 0;
+        private byte[] ReceivedData = new byte[0]; //收到的数据
+        private int ReceivedDataLen = 0;
+        private int PolledDataLen = 0;
         /// <summary>
         /// Tracks whether this form opened the serial port. Keep it in step with the real port
         /// state, since the read and write paths rely on it instead of asking the port.
         /// </summary>
-        private bool open_flag1 = false;            //打开串口标志位
+        private bool open_flag = false;             //打开串口标志位
         /// <summary>
         /// Null until a module has answered with its version. Check for null before comparing it or
         /// showing it.
         /// </summary>
-        private string Versionstring = null;         //模块版本      
+        private string Versionstring = null;        //模块版本      
         /// <summary>
         /// Null until a model has been read from the module. Keep the null check wherever the model
         /// text picks a description string.
         /// </summary>
         private string Modelstring = null;
         /// <summary>
-        /// Second model field, also null until set. It follows the same null rule as Modelstring.
+        /// The model name without its version, e.g. "AS62-T30" for "AS62-T30-V3.0". It is also
+        /// null until set and follows the same null rule as Modelstring.
         /// </summary>
-        private string Modelstring1 = null;
+        private string ModelstringNoVersion = null;
         /// <summary>
         /// Set when a parameter write does not complete. Clear it before each new write so an old
         /// failure is not reported again.
@@ -57,10 +58,10 @@ namespace AS6X_V2._0
         /// </summary>
         private bool read_error = false;
         /// <summary>
-        /// Holds a baud-rate count that starts at 0. A zero value must not be taken as a valid
-        /// rate.
+        /// The baud rate the port was last opened at. It stays 0 until the first successful open,
+        /// and a zero value must not be taken as a valid rate.
         /// </summary>
-        private int BaudrateNUM1 = 0;
+        private int BaudrateNUM = 0;
         /// <summary>
         /// Chinese opening page for the AS100 family: supported models and wiring levels. Every
         /// text in this class ends its lines with "\n\r" in that order. New entries should use the

@@ -26,7 +26,7 @@ namespace AS6X_V2._0.Tests
                 for (int i = 0; i < models.Length; i += 2)
                 {
                     Environment.SetEnvironmentVariable("STUB_MODULE", models[i] + "-V3.0");
-                    if (app.Get<bool>("open_flag1"))
+                    if (app.Get<bool>("open_flag"))
                         app.Click("OpenClose");
                     app.Click("OpenClose");
                     app.Get<ComboBox>("AS6X_RateSet").Items.Clear();

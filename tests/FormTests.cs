@@ -89,7 +89,7 @@ namespace AS6X_V2._0.Tests
 
                 Assert.Equal("打开串口", app.Text("OpenClose"));
                 Assert.StartsWith("COM1连接断开！", app.Text("S_Info"));
-                Assert.False(app.Get<bool>("open_flag1"));
+                Assert.False(app.Get<bool>("open_flag"));
             }
         }
     }
