@@ -8,25 +8,25 @@ namespace AS6X_V2._0
         /// a read are ID 4660, no parity, 9600 baud, air rate index 2, channel 10, P2P off, FEC
         /// on, response time index 0 and the highest power, which encode to C0 12 34 1A 0A 44.
         /// </summary>
-        private void AS6X_Load(string[] str_3, string[] str_5, int Channels)  //加载参数
+        private void AS6X_Load(string[] Rate_Tips, string[] Power_Tips, int Channels)  //加载参数
         {
             //BaudRate Tips
-            string[] str_1 = new string[8] { "1200", "2400", "4800", "9600", "19200", "38400", "57600", "115200" };
+            string[] BaudRate_Tips = new string[8] { "1200", "2400", "4800", "9600", "19200", "38400", "57600", "115200" };
             //Parity Tips
-            string[] str_2 = { "None", "Odd", "Even" };
+            string[] Parity_Tips = { "None", "Odd", "Even" };
             //ResponseTimeSet Tips
-            string[] str_4 = new string[8] { "0ms", "32ms", "64ms", "128ms", "256ms", "512ms", "1024ms", "2048ms" };
+            string[] ResponseTime_Tips = new string[8] { "0ms", "32ms", "64ms", "128ms", "256ms", "512ms", "1024ms", "2048ms" };
             AS6X_ParitySet.Items.Clear();
-            AS6X_ParitySet.Items.AddRange(str_2);
+            AS6X_ParitySet.Items.AddRange(Parity_Tips);
             AS6X_BaudRateSet.Items.Clear();
-            AS6X_BaudRateSet.Items.AddRange(str_1);
+            AS6X_BaudRateSet.Items.AddRange(BaudRate_Tips);
             AS6X_RateSet.Items.Clear();
-            AS6X_RateSet.Items.AddRange(str_3);
+            AS6X_RateSet.Items.AddRange(Rate_Tips);
             AS6X_ChannelSet.Maximum = Channels - 1;
             AS6X_ResponseTimeSet.Items.Clear();
-            AS6X_ResponseTimeSet.Items.AddRange(str_4);
+            AS6X_ResponseTimeSet.Items.AddRange(ResponseTime_Tips);
             AS6X_PowerSet.Items.Clear();
-            AS6X_PowerSet.Items.AddRange(str_5);
+            AS6X_PowerSet.Items.AddRange(Power_Tips);
             AS6X_IDSet.Value = 4660;
             AS6X_ParitySet.SelectedIndex = 0;
             AS6X_BaudRateSet.SelectedIndex = 3;

@@ -291,26 +291,26 @@ namespace AS6X_V2._0
         private void AS12T10_Load()  //加载参数
         {
             //BaudRate Tips
-            string[] str_1 = new string[8] { "1200", "2400", "4800", "9600", "19200", "38400", "57600", "115200" };
+            string[] BaudRate_Tips = new string[8] { "1200", "2400", "4800", "9600", "19200", "38400", "57600", "115200" };
             //Parity Tips
-            string[] str_2 = { "None", "Odd", "Even" };
+            string[] Parity_Tips = { "None", "Odd", "Even" };
             //RateSet Tips
-            string[] str_3 = new string[8] { "1K", "2K", "4K", "6K", "8K", "10K", "12K", "15K" };
+            string[] Rate_Tips = new string[8] { "1K", "2K", "4K", "6K", "8K", "10K", "12K", "15K" };
             //ResponseTimeSet Tips
-            string[] str_4 = new string[8] { "0ms", "32ms", "64ms", "128ms", "256ms", "512ms", "1024ms", "2048ms" };
+            string[] ResponseTime_Tips = new string[8] { "0ms", "32ms", "64ms", "128ms", "256ms", "512ms", "1024ms", "2048ms" };
             //PowerSet Tips
-            string[] str_5 = new string[8] { "10dBm", "7dBm", "5dBm", "0dBm", "-5dBm", "-10dBm", "-15dBm", "-20dBm" };
+            string[] Power_Tips = new string[8] { "10dBm", "7dBm", "5dBm", "0dBm", "-5dBm", "-10dBm", "-15dBm", "-20dBm" };
             AS12_ParitySet.Items.Clear();
-            AS12_ParitySet.Items.AddRange(str_2);
+            AS12_ParitySet.Items.AddRange(Parity_Tips);
             AS12_BaudRateSet.Items.Clear();
-            AS12_BaudRateSet.Items.AddRange(str_1);
+            AS12_BaudRateSet.Items.AddRange(BaudRate_Tips);
             AS12_RateSet.Items.Clear();
-            AS12_RateSet.Items.AddRange(str_3);
+            AS12_RateSet.Items.AddRange(Rate_Tips);
             AS12_ChannelSet.Maximum = 255;
             AS12_ResponseTimeSet.Items.Clear();
-            AS12_ResponseTimeSet.Items.AddRange(str_4);
+            AS12_ResponseTimeSet.Items.AddRange(ResponseTime_Tips);
             AS12_PowerSet.Items.Clear();
-            AS12_PowerSet.Items.AddRange(str_5);
+            AS12_PowerSet.Items.AddRange(Power_Tips);
             AS12_IDSet.Value = 4660;
             AS12_ParitySet.SelectedIndex = 0;
             AS12_BaudRateSet.SelectedIndex = 3;
@@ -326,26 +326,26 @@ namespace AS6X_V2._0
         private void AS17T20_Load()  //加载参数
         {
             //BaudRate Tips
-            string[] str_1 = new string[8] { "1200", "2400", "4800", "9600", "19200", "38400", "57600", "115200" };
+            string[] BaudRate_Tips = new string[8] { "1200", "2400", "4800", "9600", "19200", "38400", "57600", "115200" };
             //Parity Tips
-            string[] str_2 = { "None", "Odd", "Even" };
+            string[] Parity_Tips = { "None", "Odd", "Even" };
             //RateSet Tips
-            string[] str_3 = new string[4] { "1K", "10K", "20K", "20K" };
+            string[] Rate_Tips = new string[4] { "1K", "10K", "20K", "20K" };
             //ResponseTimeSet Tips
-            string[] str_4 = new string[8] { "0ms", "32ms", "64ms", "128ms", "256ms", "512ms", "1024ms", "2048ms" };
+            string[] ResponseTime_Tips = new string[8] { "0ms", "32ms", "64ms", "128ms", "256ms", "512ms", "1024ms", "2048ms" };
             //PowerSet Tips
-            string[] str_5 = new string[8] { "20dBm", "15dBm", "10dBm", "5dBm", "0dBm", "-5dBm", "-10dBm", "-15dBm" };
+            string[] Power_Tips = new string[8] { "20dBm", "15dBm", "10dBm", "5dBm", "0dBm", "-5dBm", "-10dBm", "-15dBm" };
             AS12_ParitySet.Items.Clear();
-            AS12_ParitySet.Items.AddRange(str_2);
+            AS12_ParitySet.Items.AddRange(Parity_Tips);
             AS12_BaudRateSet.Items.Clear();
-            AS12_BaudRateSet.Items.AddRange(str_1);
+            AS12_BaudRateSet.Items.AddRange(BaudRate_Tips);
             AS12_RateSet.Items.Clear();
-            AS12_RateSet.Items.AddRange(str_3);
+            AS12_RateSet.Items.AddRange(Rate_Tips);
             AS12_ChannelSet.Maximum = 255;
             AS12_ResponseTimeSet.Items.Clear();
-            AS12_ResponseTimeSet.Items.AddRange(str_4);
+            AS12_ResponseTimeSet.Items.AddRange(ResponseTime_Tips);
             AS12_PowerSet.Items.Clear();
-            AS12_PowerSet.Items.AddRange(str_5);
+            AS12_PowerSet.Items.AddRange(Power_Tips);
             AS12_IDSet.Value = 4660;
             AS12_ParitySet.SelectedIndex = 0;
             AS12_BaudRateSet.SelectedIndex = 3;
@@ -361,26 +361,26 @@ namespace AS6X_V2._0
         private void AS17T27_Load()  //加载参数
         {
             //BaudRate Tips
-            string[] str_1 = new string[8] { "1200", "2400", "4800", "9600", "19200", "38400", "57600", "115200" };
+            string[] BaudRate_Tips = new string[8] { "1200", "2400", "4800", "9600", "19200", "38400", "57600", "115200" };
             //Parity Tips
-            string[] str_2 = { "None", "Odd", "Even" };
+            string[] Parity_Tips = { "None", "Odd", "Even" };
             //RateSet Tips
-            string[] str_3 = new string[4] { "1K", "10K", "20K", "20K" };
+            string[] Rate_Tips = new string[4] { "1K", "10K", "20K", "20K" };
             //ResponseTimeSet Tips
-            string[] str_4 = new string[8] { "0ms", "32ms", "64ms", "128ms", "256ms", "512ms", "1024ms", "2048ms" };
+            string[] ResponseTime_Tips = new string[8] { "0ms", "32ms", "64ms", "128ms", "256ms", "512ms", "1024ms", "2048ms" };
             //PowerSet Tips
-            string[] str_5 = new string[8] { "27dBm", "22dBm", "17dBm", "12dBm", "7dBm", "2dBm", "-3dBm", "-8dBm" };
+            string[] Power_Tips = new string[8] { "27dBm", "22dBm", "17dBm", "12dBm", "7dBm", "2dBm", "-3dBm", "-8dBm" };
             AS12_ParitySet.Items.Clear();
-            AS12_ParitySet.Items.AddRange(str_2);
+            AS12_ParitySet.Items.AddRange(Parity_Tips);
             AS12_BaudRateSet.Items.Clear();
-            AS12_BaudRateSet.Items.AddRange(str_1);
+            AS12_BaudRateSet.Items.AddRange(BaudRate_Tips);
             AS12_RateSet.Items.Clear();
-            AS12_RateSet.Items.AddRange(str_3);
+            AS12_RateSet.Items.AddRange(Rate_Tips);
             AS12_ChannelSet.Maximum = 255;
             AS12_ResponseTimeSet.Items.Clear();
-            AS12_ResponseTimeSet.Items.AddRange(str_4);
+            AS12_ResponseTimeSet.Items.AddRange(ResponseTime_Tips);
             AS12_PowerSet.Items.Clear();
-            AS12_PowerSet.Items.AddRange(str_5);
+            AS12_PowerSet.Items.AddRange(Power_Tips);
             AS12_IDSet.Value = 4660;
             AS12_ParitySet.SelectedIndex = 0;
             AS12_BaudRateSet.SelectedIndex = 3;

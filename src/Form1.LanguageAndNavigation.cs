@@ -20,11 +20,11 @@ namespace AS6X_V2._0
             // The last argument 134 is the GDI GB2312 character set, so the Chinese glyphs render.
             // The English handler uses the same font and charset but a smaller size, 18F instead
             // of 26F, to fit the longer English company name.
-            label37.Font = new System.Drawing.Font("微软雅黑", 26F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            label37.Font = new System.Drawing.Font("微软雅黑", 26F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 134);
 
             label38.Text = "无线模块配置终端";
             // The subtitle is 16F here and 12F in English, for the same reason as the title above.
-            label38.Font = new System.Drawing.Font("微软雅黑", 16F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            label38.Font = new System.Drawing.Font("微软雅黑", 16F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 134);
          
             //串口配置部分
             groupBox2.Text = "串口设置";
@@ -430,9 +430,9 @@ namespace AS6X_V2._0
             label37.Text = "Example Wireless Technology Co., Ltd. ";
             // The font family and charset 134 stay the Chinese ones. Only the size shrinks, so the
             // layout height stays close to the Chinese version.
-            label37.Font = new System.Drawing.Font("微软雅黑", 18F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            label37.Font = new System.Drawing.Font("微软雅黑", 18F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 134);
             label38.Text = "RF Module Configuration App";
-            label38.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            label38.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 134);
 
             
             //串口配置部分
