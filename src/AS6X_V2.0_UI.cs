@@ -944,14 +944,14 @@ namespace AS6X_V2._0
         {
             ExpectedDataLen = 4;
             byte[] CMD_WriteFunction = new byte[6];
-            int temp;
+            int ID;
             int J;
-            temp = System.Convert.ToInt32(AS6X_IDSet.Value);
+            ID = System.Convert.ToInt32(AS6X_IDSet.Value);
             CMD_WriteFunction[0] = 0xc0;
             // Splits the address into high and low bytes: 4660 becomes 0x12, 0x34. Convert.ToByte
             // throws OverflowException if the high part exceeds 255.
-            CMD_WriteFunction[1] = System.Convert.ToByte(temp / 256);
-            CMD_WriteFunction[2] = System.Convert.ToByte(temp % 256);
+            CMD_WriteFunction[1] = System.Convert.ToByte(ID / 256);
+            CMD_WriteFunction[2] = System.Convert.ToByte(ID % 256);
             // Parity index goes to bits 7–6, baud rate to bits 5–3 and air rate to bits 2–0. %
             // binds before |, so only the air-rate index is reduced mod 256.
             CMD_WriteFunction[3] = System.Convert.ToByte((AS6X_ParitySet.SelectedIndex << 6 | AS6X_BaudRateSet.SelectedIndex << 3 | AS6X_RateSet.SelectedIndex) % 256);

@@ -548,7 +548,7 @@ namespace AS6X_V2._0
             string MN = "";
             ExpectedDataLen = 18;
             // The version request is three 0xC3 bytes, and the reply is expected to be 18 bytes.
-            byte[] Return_Ver = new byte[3] { 0xC3, 0xC3, 0xC3 };//读取型号和版本号
+            byte[] Read_Ver = new byte[3] { 0xC3, 0xC3, 0xC3 };//读取型号和版本号
             //Send out the package
             for (int n = 0; n < 200; n++)//wait until the serial port is idle,200*5ms=1s timeout
             {
@@ -556,7 +556,7 @@ namespace AS6X_V2._0
                 else break;
             }
             ReceivedData_flag = false;
-            DataWrite(Return_Ver);
+            DataWrite(Read_Ver);
             for (int NUM = 0; NUM < 100; NUM++)//wait until receiving the package,100*5ms=0.5s timeout
             {
                 if (ReceivedData_flag == false) System.Threading.Thread.Sleep(5);
@@ -868,7 +868,7 @@ namespace AS6X_V2._0
             ExpectedDataLen = 18;
             // The probe is the version request. A module at the tried settings answers with its
             // 18-byte model text, which starts with "AS".
-            byte[] Return_Ver = new byte[3] { 0xC3, 0xC3, 0xC3 };//读取型号和版本号
+            byte[] Read_Ver = new byte[3] { 0xC3, 0xC3, 0xC3 };//读取型号和版本号
             for (int BaudIndex = 0; BaudIndex < BaudRate.Items.Count; BaudIndex++)//遍历波特率
             {
                 for (int ParityIndex = 0; ParityIndex < Parity.Items.Count; ParityIndex++)//遍历校验位
@@ -882,7 +882,7 @@ namespace AS6X_V2._0
                     else S_Info.Text = "Searching serialPort:" + serialPort1.PortName + "," + serialPort1.BaudRate.ToString() + ",8," + serialPort1.Parity.ToString() + ",1";
                     S_Info.Update();
                     ReceivedData_flag = false;
-                    DataWrite(Return_Ver);
+                    DataWrite(Read_Ver);
                     for (int NUM = 0; NUM < 200; NUM++)//wait until receiving the package,200*5ms=1s timeout
                     {
                         if (ReceivedData_flag == false) System.Threading.Thread.Sleep(5);
